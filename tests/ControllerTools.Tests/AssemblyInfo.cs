@@ -1,0 +1,2 @@
+// GUI tests crash Mono when forms run in parallel.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
