@@ -64,7 +64,7 @@ namespace P26PZTool1
             m_PageE6Data  = new CComData(12);
             m_PageE7Data  = new CComData(16);
             m_PageE8Data  = new CComData(10);
-            m_PageE9Data  = new CComData(14);
+            m_PageE9Data  = new CComData(15);
             m_PageE10Data = new CComData(13);
             m_PageE11Data = new CComData( 5);
             m_PageE12Data = new CComData(15);

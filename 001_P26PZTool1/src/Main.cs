@@ -187,5 +187,8 @@ namespace P26PZTool1
             CME_RECVEOT, CME_RECVNAK, CME_BCCERROR, CME_RECVBADCHR, CME_OTHER, CME_NODATA
         }
         public enum FlgSendRecv { FLG_OFF, FLG_RECV, FLG_SEND }
+        public const string XN_NAME = "Name", XN_TEXT = "Text";
+        // Passed as SetDataToControl's indexBias: TYPE_DECIMAL shows code n at list position n+1.
+        public enum DispDataConvType { TYPE_TEXT = 0, TYPE_DECIMAL = 1 }
     }
 }

@@ -131,7 +131,7 @@ namespace P26PZTool1
 		// itemIndex     : 制御コマンドからアイテム値を変えて送信
 		// bSend         : 即、個別送信しないならば false
 		//------------------------------------------------------------------------------------------
-		protected bool EndEditComboBox(System.Windows.Forms.ComboBox comboBox, CComData comData, int itemIndex, int iBias, bool bSend)
+		protected bool EndEditComboBox(System.Windows.Forms.ComboBox comboBox, CComData comData, int itemIndex, int iBias = 0, bool bSend = false)
 		{
 			// iBias turns the list position into the item value: with bias 1, the first entry
 			// sends "1".
@@ -168,7 +168,7 @@ namespace P26PZTool1
 		// itemIndex     : 制御コマンドからアイテム値を変えて送信
 		// bSend         : 即、個別送信しないならば false
 		//------------------------------------------------------------------------------------------
-		protected bool EndEditTextBox(System.Windows.Forms.TextBox textBox, CComData comData, int itemIndex, bool bSend)
+		protected bool EndEditTextBox(System.Windows.Forms.TextBox textBox, CComData comData, int itemIndex, bool bSend = false)
 		{
 			string str = textBox.Text;
 			CComData.CItemData item = comData.GetItem(itemIndex);
@@ -299,7 +299,7 @@ namespace P26PZTool1
 
 		// 表示用にデータ項目のitemをクラスメンバ変数からコントロールにセットするだけで送受はしない。
 		// UI用コントロールにはラジオボタンがないのでコンボボックスで代用する
-		protected void SetDataToControl(CComData.CItemData item, Control ctrl, int indexBias, bool bEngneer)
+		protected void SetDataToControl(CComData.CItemData item, Control ctrl, int indexBias = 0, bool bEngneer = false)
 		{
 			const int INVALID_DATA_ERR = 4;
 

@@ -4,8 +4,6 @@ using System.Windows.Forms;
 
 using System.Xml;
 
-using LORBEDEX_CommUsb;
-using STD_Utils;
 
 namespace P26PZTool1
 {
@@ -189,7 +187,7 @@ namespace P26PZTool1
             // ロックするには0固定
             // 制御特殊モードAFTモードが0の時はロックする。他は解除。
             int    iData;
-            string strItem = m_pMain.m_ControllerData.m_PageE9Data.GetItem((int)Page_E9.IdIndex.idSFT).ItemData;
+            string strItem = m_pMain.m_ControllerData.m_PageE9Data.GetItem((int)PageE9.IdIndex.idSFT).ItemData;
             // If SFT fails to parse, iData stays 0, so the page treats the value as zero.
             int.TryParse(strItem, out iData);
 
@@ -263,7 +261,7 @@ namespace P26PZTool1
         {
             // The SFT item is read before the page data so that DispData sets the edit state from
             // the current device value.
-            m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_PageE9Data.GetItem((int)Page_E9.IdIndex.idSFT));
+            m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_PageE9Data.GetItem((int)PageE9.IdIndex.idSFT));
 
             m_FlgSendRecv = CCommon.FlgSendRecv.FLG_RECV;
 

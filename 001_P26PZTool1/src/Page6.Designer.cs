@@ -256,47 +256,47 @@ namespace P26PZTool1
             try
             {
                 // ウエイトゾーン上側
-                SetDataToControl((CItemInfo)(comItemData.GetItem((int)IdIndex.idZW)), textBoxZW);
+                SetDataToControl(comItemData.GetItem((int)IdIndex.idZW), textBoxZW);
                 // ウエイトゾーン下側
-                SetDataToControl((CItemInfo)(comItemData.GetItem((int)IdIndex.idZX)), textBoxZX);
+                SetDataToControl(comItemData.GetItem((int)IdIndex.idZX), textBoxZX);
                 // ヒータ断線警報１(HBA１)設定値:A3.
-                SetDataToControl((CItemInfo)(comItemData.GetItem((int)IdIndex.idA3)), textBoxA3);
+                SetDataToControl(comItemData.GetItem((int)IdIndex.idA3), textBoxA3);
                 // ヒータ断線警報１(HBA１)遅延回数
-                SetDataToControl((CItemInfo)(comItemData.GetItem((int)IdIndex.idTH)), textBoxTH);
+                SetDataToControl(comItemData.GetItem((int)IdIndex.idTH), textBoxTH);
                 // ヒータ断線警報2 (HBA2) 設定値
-                SetDataToControl((CItemInfo)(comItemData.GetItem((int)IdIndex.idA4)), textBoxA4);
+                SetDataToControl(comItemData.GetItem((int)IdIndex.idA4), textBoxA4);
                 // ヒータ断線警報2 (HBA2) 遅延回数
-                SetDataToControl((CItemInfo)(comItemData.GetItem((int)IdIndex.idTI)), textBoxTI);
+                SetDataToControl(comItemData.GetItem((int)IdIndex.idTI), textBoxTI);
                 // 表示更新周期
-                SetDataToControl((CItemInfo)(comItemData.GetItem((int)IdIndex.idHE)), comboBoxHE, -1);
+                SetDataToControl(comItemData.GetItem((int)IdIndex.idHE), comboBoxHE, -1);
                 // PVバイアス
-                SetDataToControl((CItemInfo)(comItemData.GetItem((int)IdIndex.idPB)), textBoxPB);
+                SetDataToControl(comItemData.GetItem((int)IdIndex.idPB), textBoxPB);
                 // PVデジタルフィルタ
-                SetDataToControl((CItemInfo)(comItemData.GetItem((int)IdIndex.idF1)), textBoxF1);
+                SetDataToControl(comItemData.GetItem((int)IdIndex.idF1), textBoxF1);
                 // PVレシオ
-                SetDataToControl((CItemInfo)(comItemData.GetItem((int)IdIndex.idPR)), textBoxPR);
+                SetDataToControl(comItemData.GetItem((int)IdIndex.idPR), textBoxPR);
                 // PV低入力カットオフ
-                SetDataToControl((CItemInfo)(comItemData.GetItem((int)IdIndex.idDP)), textBoxDP);
+                SetDataToControl(comItemData.GetItem((int)IdIndex.idDP), textBoxDP);
                 // OUT1比例周期
-                SetDataToControl((CItemInfo)(comItemData.GetItem((int)IdIndex.idT0)), textBoxT0);
+                SetDataToControl(comItemData.GetItem((int)IdIndex.idT0), textBoxT0);
                 // OUT2比例周期
-                SetDataToControl((CItemInfo)(comItemData.GetItem((int)IdIndex.idT1)), textBoxT1);
+                SetDataToControl(comItemData.GetItem((int)IdIndex.idT1), textBoxT1);
                 // OUT3比例周期
-                SetDataToControl((CItemInfo)(comItemData.GetItem((int)IdIndex.idT2)), textBoxT2);
+                SetDataToControl(comItemData.GetItem((int)IdIndex.idT2), textBoxT2);
                 // OUT1比例周期の最低ON/OFF時間
-                SetDataToControl((CItemInfo)(comItemData.GetItem((int)IdIndex.idOP)), textBoxOP);
+                SetDataToControl(comItemData.GetItem((int)IdIndex.idOP), textBoxOP);
                 // OUT1比例周期の最低ON/OFF時間
-                SetDataToControl((CItemInfo)(comItemData.GetItem((int)IdIndex.idOQ)), textBoxOQ);
+                SetDataToControl(comItemData.GetItem((int)IdIndex.idOQ), textBoxOQ);
                 // OUT3比例周期の最低ON/OFF時間
-                SetDataToControl((CItemInfo)(comItemData.GetItem((int)IdIndex.idOR)), textBoxOR);
+                SetDataToControl(comItemData.GetItem((int)IdIndex.idOR), textBoxOR);
                 // プログラムスタート時のSV選択
-                SetDataToControl((CItemInfo)(comItemData.GetItem((int)IdIndex.idSV)), comboBoxSV);
+                SetDataToControl(comItemData.GetItem((int)IdIndex.idSV), comboBoxSV);
                 // ホット／コールドスタート
-                SetDataToControl((CItemInfo)(comItemData.GetItem((int)IdIndex.idXN)), comboBoxXN);
+                SetDataToControl(comItemData.GetItem((int)IdIndex.idXN), comboBoxXN);
                 // パターンエンド時の制御動作
-                SetDataToControl((CItemInfo)(comItemData.GetItem((int)IdIndex.idX1)), comboBoxX1);
+                SetDataToControl(comItemData.GetItem((int)IdIndex.idX1), comboBoxX1);
                 // パターンエンド時の出力動作
-                SetDataToControl((CItemInfo)(comItemData.GetItem((int)IdIndex.idX2)), textBoxX2);
+                SetDataToControl(comItemData.GetItem((int)IdIndex.idX2), textBoxX2);
                 int iWork;
                 Int32.TryParse(textBoxX2.Text, out iWork);
                 if (iWork / 4 > 0)

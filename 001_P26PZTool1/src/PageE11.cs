@@ -252,7 +252,7 @@ namespace P26PZTool1
                     int iRet;
                     CComData.CItemData itemData;
                     itemData = m_pMain.m_ControllerData.m_Page2Data.GetItem(1);
-                    iRet = m_pMain.OneItemRecv(itemData);
+                    iRet = (int)m_pMain.OneItemRecv(itemData);
 
                     DispData();
                 }

@@ -340,7 +340,7 @@ namespace P26PZTool1
                     m_pMain.PageSendRecvStop();
                     // The idRA item of Page2Data is refreshed after every exchange, alongside this
                     // page's data.
-                    m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem((int)MainForm.IdIndex.idRA));
+                    m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem((int)Page2.IdIndex.idRA));
                     DispData();
                 }
             }
@@ -358,7 +358,7 @@ namespace P26PZTool1
                     // Verification runs after the read-back, so it compares the sent values with
                     // what the device now reports, before the display is refreshed.
                     VerifySendData(m_pMain.m_ControllerData.m_PageE16Data);
-                    m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem((int)MainForm.IdIndex.idRA));
+                    m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem((int)Page2.IdIndex.idRA));
                     DispData();
                 }
             }

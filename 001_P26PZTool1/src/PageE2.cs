@@ -2,7 +2,7 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Xml;
-using CCommon;
+using static P26PZTool1.CCommon;
 using System;
 
 namespace P26PZTool1

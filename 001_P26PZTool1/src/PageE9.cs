@@ -33,6 +33,7 @@ namespace P26PZTool1
             idPP,		//PP レベルPID動作選択
             idL5,		//L5 レベルPID動作すきま
             idPV,		//PV PVバイアス選択
+            idSFT,		//SFT 制御特殊モード(AFTモード) Page5のロック解除に使う
             idEnd,
         }
 
@@ -92,6 +93,8 @@ namespace P26PZTool1
             m_pMain.SetItemdataIteminfoByHelpDic(m_pMain.m_ControllerData.m_PageE9Data, "L5", (int)IdIndex.idL5);
             // PVバイアス選択:PV.
             m_pMain.SetItemdataIteminfoByHelpDic(m_pMain.m_ControllerData.m_PageE9Data, "PV", (int)IdIndex.idPV);
+            // 制御特殊モード:SFT (the ID is chosen from Page5's idSFT; its dictionary entry is in the profile).
+            m_pMain.SetItemdataIteminfoByHelpDic(m_pMain.m_ControllerData.m_PageE9Data, "SFT", (int)IdIndex.idSFT);
         }
 
         /// <summary>
@@ -332,7 +335,7 @@ namespace P26PZTool1
                     // items are re-read and redrawn.
                     m_pMain.PageSendRecvStop();
                     // OneItemRecvだが、このページの全アイテムを取得する
-                    m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem((int)CControllerData.IdIndex.idAll));
+                    m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem((int)Page2.IdIndex.idRA));
                     DispData();
                 }
             }
@@ -352,7 +355,7 @@ namespace P26PZTool1
                         m_pMain.PageSendRecvStop();
                         VerifySendData(m_pMain.m_ControllerData.m_PageE9Data);
                         // OneItemRecvだが、このページの全アイテムを取得する
-                        m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem((int)CControllerData.IdIndex.idAll));
+                        m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem((int)Page2.IdIndex.idRA));
                         DispData();
                         break;
                 }

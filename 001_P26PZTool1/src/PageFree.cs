@@ -1,8 +1,8 @@
 using System;
 using System.Windows.Forms;
 using System.Xml;
-using CComData;
-using CCommon;
+using static P26PZTool1.CComData;
+using static P26PZTool1.CCommon;
 
 namespace P26PZTool1
 {
@@ -294,7 +294,7 @@ namespace P26PZTool1
                 ComError	eRetc = m_pMain.OneItemRecv(pItemData);
                 // Only a normal result overwrites the receive box. On failure the previous value
                 // stays on screen and a message is shown instead.
-                if (eRetc == ComError.CME_NORMAL) {
+                if (eRetc == ComError.CME_NOERROR) {
                     textBoxDest.Text = pItemData.ItemData;
                 }
                 else {

@@ -1,0 +1,198 @@
+namespace P26PZTool1
+{
+    partial class MainForm
+    {
+        /// <summary>
+        /// 必要なデザイナー変数です。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 使用中のリソースをすべてクリーンアップします。
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows フォーム デザイナーで生成されたコード
+
+        private void InitializeComponent()
+        {
+            this.menuStrip1 = new System.Windows.Forms.MenuStrip();
+            this.MenuFile = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuSetting = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuMode = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuHelp = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStrip1 = new System.Windows.Forms.ToolStrip();
+            this.LabelLORBEDEX = new System.Windows.Forms.ToolStripLabel();
+            this.ModeLamp = new System.Windows.Forms.ToolStripLabel();
+            this.treeViewMain = new System.Windows.Forms.TreeView();
+            this.tabControlMain = new System.Windows.Forms.TabControl();
+            this.panelWait = new System.Windows.Forms.Panel();
+            this.labelWaitPanelMessage = new System.Windows.Forms.Label();
+            this.progressBar1 = new System.Windows.Forms.ProgressBar();
+            this.labelCancel = new System.Windows.Forms.Label();
+            this.menuStrip1.SuspendLayout();
+            this.toolStrip1.SuspendLayout();
+            this.panelWait.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // menuStrip1
+            // 
+            this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.MenuFile,
+            this.MenuSetting,
+            this.MenuMode,
+            this.MenuHelp});
+            this.menuStrip1.Location = new System.Drawing.Point(0, 0);
+            this.menuStrip1.Name = "menuStrip1";
+            this.menuStrip1.Size = new System.Drawing.Size(1040, 24);
+            this.menuStrip1.TabIndex = 0;
+            // 
+            // MenuFile
+            // 
+            this.MenuFile.Name = "MenuFile";
+            this.MenuFile.Text = ".ファイル.";
+            // 
+            // MenuSetting
+            // 
+            this.MenuSetting.Name = "MenuSetting";
+            this.MenuSetting.Text = ".設定.";
+            // 
+            // MenuMode
+            // 
+            this.MenuMode.Name = "MenuMode";
+            this.MenuMode.Text = ".モード.";
+            // 
+            // MenuHelp
+            // 
+            this.MenuHelp.Name = "MenuHelp";
+            this.MenuHelp.Text = ".ヘルプ.";
+            // 
+            // toolStrip1
+            // 
+            this.toolStrip1.ImageScalingSize = new System.Drawing.Size(24, 24);
+            this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.LabelLORBEDEX,
+            this.ModeLamp});
+            this.toolStrip1.Location = new System.Drawing.Point(0, 24);
+            this.toolStrip1.Name = "toolStrip1";
+            this.toolStrip1.Size = new System.Drawing.Size(1040, 39);
+            this.toolStrip1.TabIndex = 1;
+            // 
+            // LabelLORBEDEX
+            // 
+            this.LabelLORBEDEX.Image = global::P26PZTool1.Properties.Resources.LORBEDEX_Logo_H32;
+            this.LabelLORBEDEX.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.LabelLORBEDEX.Name = "LabelLORBEDEX";
+            // 
+            // ModeLamp
+            // 
+            this.ModeLamp.Image = global::P26PZTool1.Properties.Resources.XM_ERR;
+            this.ModeLamp.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.ModeLamp.Name = "ModeLamp";
+            // 
+            // treeViewMain
+            // 
+            this.treeViewMain.Dock = System.Windows.Forms.DockStyle.Left;
+            this.treeViewMain.Font = new System.Drawing.Font("メイリオ", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.treeViewMain.HideSelection = false;
+            this.treeViewMain.Location = new System.Drawing.Point(0, 63);
+            this.treeViewMain.Name = "treeViewMain";
+            this.treeViewMain.Size = new System.Drawing.Size(220, 697);
+            this.treeViewMain.TabIndex = 2;
+            this.treeViewMain.BeforeSelect += new System.Windows.Forms.TreeViewCancelEventHandler(this.Event_TreeNode_BeforeSelect);
+            this.treeViewMain.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.Event_TreeNode_AfterSelect);
+            // 
+            // tabControlMain
+            // 
+            this.tabControlMain.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlMain.Location = new System.Drawing.Point(220, 63);
+            this.tabControlMain.Name = "tabControlMain";
+            this.tabControlMain.SelectedIndex = 0;
+            this.tabControlMain.Size = new System.Drawing.Size(820, 697);
+            this.tabControlMain.TabIndex = 3;
+            this.tabControlMain.Deselecting += new System.Windows.Forms.TabControlCancelEventHandler(this.Event_TabControl1_Deselecting);
+            this.tabControlMain.Selected += new System.Windows.Forms.TabControlEventHandler(this.Event_TabControl1_Selected);
+            // 
+            // panelWait
+            // 
+            this.panelWait.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panelWait.Controls.Add(this.labelWaitPanelMessage);
+            this.panelWait.Controls.Add(this.progressBar1);
+            this.panelWait.Controls.Add(this.labelCancel);
+            this.panelWait.Location = new System.Drawing.Point(420, 300);
+            this.panelWait.Name = "panelWait";
+            this.panelWait.Size = new System.Drawing.Size(400, 120);
+            this.panelWait.TabIndex = 4;
+            this.panelWait.Visible = false;
+            // 
+            // labelWaitPanelMessage
+            // 
+            this.labelWaitPanelMessage.Font = new System.Drawing.Font("メイリオ", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.labelWaitPanelMessage.Location = new System.Drawing.Point(16, 12);
+            this.labelWaitPanelMessage.Name = "labelWaitPanelMessage";
+            this.labelWaitPanelMessage.Size = new System.Drawing.Size(366, 28);
+            this.labelWaitPanelMessage.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // progressBar1
+            // 
+            this.progressBar1.Location = new System.Drawing.Point(16, 46);
+            this.progressBar1.Name = "progressBar1";
+            this.progressBar1.Size = new System.Drawing.Size(366, 24);
+            // 
+            // labelCancel
+            // 
+            this.labelCancel.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.labelCancel.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.labelCancel.Font = new System.Drawing.Font("メイリオ", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.labelCancel.Location = new System.Drawing.Point(150, 80);
+            this.labelCancel.Name = "labelCancel";
+            this.labelCancel.Size = new System.Drawing.Size(100, 28);
+            this.labelCancel.Text = ".キャンセル.";
+            this.labelCancel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // MainForm
+            // 
+            this.ClientSize = new System.Drawing.Size(1040, 760);
+            this.Controls.Add(this.panelWait);
+            this.Controls.Add(this.tabControlMain);
+            this.Controls.Add(this.treeViewMain);
+            this.Controls.Add(this.toolStrip1);
+            this.Controls.Add(this.menuStrip1);
+            this.MainMenuStrip = this.menuStrip1;
+            this.Name = "MainForm";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = ".MainForm.";
+            this.menuStrip1.ResumeLayout(false);
+            this.menuStrip1.PerformLayout();
+            this.toolStrip1.ResumeLayout(false);
+            this.toolStrip1.PerformLayout();
+            this.panelWait.ResumeLayout(false);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        #endregion
+
+        private System.Windows.Forms.MenuStrip menuStrip1;
+        internal System.Windows.Forms.ToolStripMenuItem MenuFile;
+        internal System.Windows.Forms.ToolStripMenuItem MenuSetting;
+        internal System.Windows.Forms.ToolStripMenuItem MenuMode;
+        internal System.Windows.Forms.ToolStripMenuItem MenuHelp;
+        internal System.Windows.Forms.ToolStrip toolStrip1;
+        private System.Windows.Forms.ToolStripLabel LabelLORBEDEX;
+        internal System.Windows.Forms.ToolStripLabel ModeLamp;
+        internal System.Windows.Forms.TreeView treeViewMain;
+        internal System.Windows.Forms.TabControl tabControlMain;
+        internal System.Windows.Forms.Panel panelWait;
+        internal System.Windows.Forms.Label labelWaitPanelMessage;
+        internal System.Windows.Forms.ProgressBar progressBar1;
+        internal System.Windows.Forms.Label labelCancel;
+    }
+}
