@@ -468,7 +468,7 @@ namespace P29OfflineEditor
                 foreach (CMakeDataGridView.BackupData backupData1 in backupList1)
                 {
                     // 1番目のリストのデータが存在する場合
-                    if (backupData1.Address == backupData2.Address && backupData1.Name == backupData2.Name)
+                    if (backupData1.Address == backupData2.Address && backupData1.Name == backupData2.Name && backupData1.Id == backupData2.Id)
                     {
                         isHitData1 = true;
                         break;
