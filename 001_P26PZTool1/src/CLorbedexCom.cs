@@ -4,7 +4,12 @@ using System.IO.Ports;
 using System.Threading;
 
 
+// 002_P27PF900Tool1 compiles this same file (DefineConstants P27PF900Tool1) with its own CCommon.
+#if P27PF900Tool1
+namespace P27PF900Tool1
+#else
 namespace P26PZTool1
+#endif
 {
     /// <summary>
     /// Serial polling/selecting client. Every public exchange holds m_lockCom, so only one frame is
@@ -94,6 +99,11 @@ namespace P26PZTool1
             lock (m_lockCom) m_ComPort.Close();
         }
 
+        public void Dispose()
+        {
+            lock (m_lockCom) m_ComPort.Dispose();
+        }
+
         /// <summary>
         /// Makes at most iRetry+1 attempts. It stops early on success or when the controller
         /// answers EOT, which means no data for that ID. strRecv is changed only on success.
@@ -130,6 +140,7 @@ namespace P26PZTool1
         private CCommon.ComError PollingOneTime(int iAddress, string strId)
         {
             CCommon.ComError ret = CCommon.ComError.CME_NOERROR;
+            if (!m_ComPort.IsOpen) return CCommon.ComError.CME_OPENFAIL;
             string strAdd;
             int p, count, c;
             bool bETX;
@@ -285,6 +296,7 @@ namespace P26PZTool1
         private CCommon.ComError SelectingOneTime(int iAddress, string strId, string strData)
         {
             CCommon.ComError ret = CCommon.ComError.CME_NOERROR;
+            if (!m_ComPort.IsOpen) return CCommon.ComError.CME_OPENFAIL;
             int p, c;
             string strAdd;
             byte sendBcc;

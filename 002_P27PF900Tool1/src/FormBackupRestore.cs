@@ -107,7 +107,7 @@ namespace P27PF900Tool1
         {
           // Backup reads every section from the controller, passing false so no selection applies.
           // It saves the file only if the read was not cancelled.
-          case (int)CCommon.BackupCmd.bkBackup: { //--* バックアップ・ファイル保存 *--
+          case (int)CCommon.BackupCmd.BC_BACKUP: { //--* バックアップ・ファイル保存 *--
             xnD = xnF.SelectSingleNode(@"FormTitleBackup");
             this.Text = ((XmlElement)xnD).GetAttribute("Name");
             xnD = xnF.SelectSingleNode(@"MessageDoBackup01");
@@ -133,7 +133,7 @@ namespace P27PF900Tool1
           // Restore is three stages, each run only if the one before was not cancelled. First the
           // selected sections are sent. Then the same selection is read back, passing true.
           // Finally a report is built that is limited to that selection.
-          case (int)CCommon.BackupCmd.bkRestore: { //--* リストア被実行 *--
+          case (int)CCommon.BackupCmd.BC_RESTORE: { //--* リストア被実行 *--
             xnD = xnF.SelectSingleNode(@"FormTitleRestore");
             this.Text = ((XmlElement)xnD).GetAttribute("Name");
             xnD = xnF.SelectSingleNode(@"MessageDoRestore01");
@@ -162,7 +162,7 @@ namespace P27PF900Tool1
             }
             break;
           }
-          case (int)CCommon.BackupCmd.bkVerify: { //--* ベリファイ *--
+          case (int)CCommon.BackupCmd.BC_VERIFY: { //--* ベリファイ *--
             xnD = xnF.SelectSingleNode(@"FormTitleVerify");
             this.Text = ((XmlElement)xnD).GetAttribute("Name");
             xnD = xnF.SelectSingleNode(@"MessageDoVerify01");

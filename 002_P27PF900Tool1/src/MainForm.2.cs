@@ -163,7 +163,7 @@ namespace P27PF900Tool1
         }
 
         // Original Code -----------------------------------------------------------------
-        protected bool EndEditComboBox(ComboBox comboBox, CComData comData, int itemIndex, int iComboStart, bool bSend)
+        protected bool EndEditComboBox(ComboBox comboBox, CComData comData, int itemIndex, int iComboStart = 0, bool bSend = false)
         {
             // コンボボックスの値をCComDataに登録
             //
@@ -204,7 +204,7 @@ namespace P27PF900Tool1
             }
         }
 
-        protected bool EndEditTextBox(TextBox textBox, CComData comData, int itemIndex, bool bSend)
+        protected bool EndEditTextBox(TextBox textBox, CComData comData, int itemIndex, bool bSend = false)
         {
             string strValue = textBox.Text;
 
@@ -398,7 +398,7 @@ namespace P27PF900Tool1
             }
         }
 
-        protected void SetDataToControl(CComData.CItemData item, Control ctrl, int comboStart, bool bEngneer)
+        protected void SetDataToControl(CComData.CItemData item, Control ctrl, int comboStart, bool bEngneer = false)
         {
             // Data is zero-suppressed before display, so "0012" shows as "12" in a TextBox.
             string strData = ZeroSuppress(item.ItemData, false);

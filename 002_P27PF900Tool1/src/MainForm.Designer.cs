@@ -242,7 +242,7 @@ namespace P27PF900Tool1
 			{
 				lock (lockFlg)
 				{
-					if (m_LockStatusSendRecv == CCommon.FlgSendRecv.Off)
+					if (m_LockStatusSendRecv == CCommon.FlgSendRecv.FLG_OFF)
 					{
 						break;
 					}

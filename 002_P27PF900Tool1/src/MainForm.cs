@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
-using System.Windows.Forms.DataVisualization.Charting;
 using System.Resources;
 
 namespace P27PF900Tool1
@@ -609,7 +608,7 @@ namespace P27PF900Tool1
             // 応答確認
             //
 			CCommon.ComError err = m_Com.Polling(m_iAddress, item.ComId, m_iRetryCount, ref strRet);
-			if (err == CCommon.ComError.COM_OK)
+			if (err == CCommon.ComError.CME_NOERROR)
 			{
 				// 受信して来た16進数文字列から余分なゼロを除去する
 				strRet = MyUserControl.ZeroSuppress(strRet, false);
@@ -693,7 +692,7 @@ namespace P27PF900Tool1
 			// 通信開始
 			CCommon.ComError err = m_Com.Polling(m_iAddress, item.ComId, m_iRetryCount, ref strRet);
 			// 要素値を返す
-			if (err == CCommon.ComError.COM_OK)
+			if (err == CCommon.ComError.CME_NOERROR)
 			{
 				// ゼロサプレッションをする必要がある場合はここで。
 				item.ItemData = MyUserControl.ZeroSuppress(strRet, false);
@@ -726,7 +725,7 @@ namespace P27PF900Tool1
 			// 通信開始
 			CCommon.ComError err = m_Com.Polling(m_iAddress, item.ComId, m_iRetryCount, ref strRet);
 			// 要素値を返す
-			if (err == CCommon.ComError.COM_OK)
+			if (err == CCommon.ComError.CME_NOERROR)
 			{
 				// Unlike OneItemRecv, the raw string is kept with no zero suppression, because
 				// this item holds text rather than a number.
@@ -752,9 +751,9 @@ namespace P27PF900Tool1
 		{
 			int iMode = 9;
 
-			CComData.CItemData item = m_ControllerData.m_Page02Data.GetItem((int)Page02.ITEM.XM);
+			CComData.CItemData item = m_ControllerData.m_Page02Data.GetItem((int)Page02.IdIndex.idXM);
 			// 通信エラーがある場合はエラー表示にする
-			if (item.ErrorCode == (int)CCommon.ComError.COM_OK)
+			if (item.ErrorCode == (int)CCommon.ComError.CME_NOERROR)
 			{
 				Int32.TryParse(item.ItemData, out iMode);
 				// Modes 0 to 3 map to RESET, RUN, FIX and MAN; any other value shows the error

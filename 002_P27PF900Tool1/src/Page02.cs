@@ -257,11 +257,11 @@ namespace P27PF900Tool1
 			try
 			{
 				// 運転モード
-				SetDataToControl(modeData.GetItem((int)IdIndex.idXM), comboBoxXM, iValueFlgDefault: 0, bValueInputErrorCheck: false);
+				SetDataToControl(modeData.GetItem((int)IdIndex.idXM), comboBoxXM, 0, false);
 				Int32.TryParse(modeData.GetItem((int)IdIndex.idXM).ItemData, out m_iXM);
 
 				// 実行パターン
-				SetDataToControl(modeData.GetItem((int)IdIndex.idPS), comboBoxPS, iValueFlgDefault: 1, bValueInputErrorCheck: false);
+				SetDataToControl(modeData.GetItem((int)IdIndex.idPS), comboBoxPS, 1, false);
 				// m_iPatternNow takes the value from the received data, not from the combo box.
 				// The combo index is 0-based, one less than the pattern number.
 				Int32.TryParse(modeData.GetItem((int)IdIndex.idPS).ItemData, out m_iPatternNow);
@@ -272,15 +272,15 @@ namespace P27PF900Tool1
 				else { this.checkBoxHO.Checked = true; }
 
 				// PID/AT切換
-				SetDataToControl(modeData.GetItem((int)IdIndex.idG1), comboBoxG1, iValueFlgDefault: 0, bValueInputErrorCheck: false);
+				SetDataToControl(modeData.GetItem((int)IdIndex.idG1), comboBoxG1, 0, false);
 
 				// 学習オートチューニング
-				SetDataToControl(modeData.GetItem((int)IdIndex.idTT), comboBoxTT, iValueFlgDefault: 0, bValueInputErrorCheck: false);
+				SetDataToControl(modeData.GetItem((int)IdIndex.idTT), comboBoxTT, 0, false);
 
 				if (m_pMain.m_bP200Mode == true)
 				{
 					// SA学習オートチューニング
-					SetDataToControl(modeData.GetItem((int)IdIndex.idRA), comboBoxRA, iValueFlgDefault: 0, bValueInputErrorCheck: false);
+					SetDataToControl(modeData.GetItem((int)IdIndex.idRA), comboBoxRA, 0, false);
 				}
 
 			}
@@ -305,9 +305,9 @@ namespace P27PF900Tool1
 
 			// m_iPatternNow is 1-based, so a value of 0 left by a failed parse gives index -1
 			// here.
-			Int32.TryParse(m_pMain.m_ControllerData.m_PatOtherData[m_iPatternNow - 1].GetItem((int)PatData.IdIndex.idZH).ItemData, out iPatTime);
+			Int32.TryParse(m_pMain.m_ControllerData.m_PatOtherData[m_iPatternNow - 1].GetItem((int)Page03.IdIndex.idZH).ItemData, out iPatTime);
 
-			Int32.TryParse(m_pMain.m_ControllerData.m_Page01Data.GetItem((int)Page01.IdIndex.idPG).ItemData, out iKO);
+			Int32.TryParse(m_pMain.m_ControllerData.m_Page01Data.GetItem((int)Page01.IdIndex.idSN).ItemData, out iKO);
 
 			string strTet = DrawPatternGraph(this.pictureBoxPattern, m_iPatternNow, m_pMain.m_iKQ, m_pMain.m_iSegMax, iKO, iPatTime, m_iXM, 0);
 
@@ -418,7 +418,7 @@ namespace P27PF900Tool1
 							{
 								case 0:
 									// 現在のパターンの傾斜機能実行中は、傾斜設定値(LE,TM,TN,WE,WF)を除いて受信する
-									if (m_pMain.m_ControllerData.m_PatOtherData[m_iPatternNow-1].GetItem((int)PatData.IdIndex.idSA).ItemData != "" && 
+									if (m_pMain.m_ControllerData.m_PatOtherData[m_iPatternNow-1].GetItem((int)Page03.IdIndex.idSA).ItemData != "" && 
 										m_bReRecieve == false)
 									{
 										m_pMain.m_ComData = null;
@@ -449,7 +449,7 @@ namespace P27PF900Tool1
 								case 3:
 									if (m_pMain.m_iKQ == 0)
 									{
-										Int32.TryParse(m_pMain.m_ControllerData.m_PatOtherData[m_iPatternNow-1].GetItem((int)PatData.IdIndex.idQ1).ItemData, out m_iTQ);
+										Int32.TryParse(m_pMain.m_ControllerData.m_PatOtherData[m_iPatternNow-1].GetItem((int)Page03.IdIndex.idQ1).ItemData, out m_iTQ);
 										// A TQ of 0 means no time-signal group. It would give
 										// index -1, so the group reads are skipped.
 										if (m_iTQ > 0)
@@ -513,7 +513,7 @@ namespace P27PF900Tool1
 								case 40:
 									// Phase 40 re-reads the Page01 PG item before DispData,
 									// because the graph drawn there uses it.
-									m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page01Data.GetItem((int)Page01.IdIndex.idPG));
+									m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page01Data.GetItem((int)Page01.IdIndex.idSN));
 									DispData();
 
 									// Storing the pattern number now means later cycles on the
@@ -532,7 +532,7 @@ namespace P27PF900Tool1
 						}
 						else if (m_iComPhase == 0)	// 実行中パターン番号が前回読出時と同じで、傾斜機能が実行中でないとき、実行パターン番号と傾斜勾配のみ再受信する
 						{
-							m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page01Data.GetItem((int)Page01.IdIndex.idPG));
+							m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page01Data.GetItem((int)Page01.IdIndex.idSN));
 							DispData();
 
 							m_iPatternPrev = m_iPatternNow;
@@ -574,7 +574,7 @@ namespace P27PF900Tool1
 						{
 							case 0:
 								// 現在のパターンの傾斜機能実行中は、傾斜設定値(LE,TM,TN,WE,WF)を除いて受信する
-								if(m_pMain.m_ControllerData.m_PatOtherData[m_iPatternNow-1].GetItem((int)PatData.IdIndex.idSA).ItemData != "" && 
+								if(m_pMain.m_ControllerData.m_PatOtherData[m_iPatternNow-1].GetItem((int)Page03.IdIndex.idSA).ItemData != "" && 
 									m_bReRecieve == false)
 								{
 									m_pMain.m_ComData = null;
@@ -605,7 +605,7 @@ namespace P27PF900Tool1
 							case 3:
 								if(m_pMain.m_iKQ == 0)
 								{
-									Int32.TryParse(m_pMain.m_ControllerData.m_PatOtherData[m_iPatternNow-1].GetItem((int)PatData.IdIndex.idQ1).ItemData, out m_iTQ);
+									Int32.TryParse(m_pMain.m_ControllerData.m_PatOtherData[m_iPatternNow-1].GetItem((int)Page03.IdIndex.idQ1).ItemData, out m_iTQ);
 									if(m_iTQ > 0)
 									{
 										m_pMain.m_ComData = m_pMain.m_ControllerData.m_TimeSignalGroupData[m_iTQ-1, m_iComPhase-3];
@@ -653,7 +653,7 @@ namespace P27PF900Tool1
 								// The single read ends here. Reception is stopped before PG is
 								// read and before the display is refreshed.
 								m_pMain.PageSendRecvStop();
-								m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page01Data.GetItem((int)Page01.IdIndex.idPG));
+								m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page01Data.GetItem((int)Page01.IdIndex.idSN));
 								DispData();
 								break;
 						} // switch

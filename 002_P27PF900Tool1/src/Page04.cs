@@ -455,7 +455,7 @@ namespace P27PF900Tool1
 			CComData PatOtherData;
 			PatOtherData = m_pMain.m_ControllerData.m_PatOtherData[m_pMain.m_iEditPatternNo - 1];
 			// An unparsable end segment becomes 0, which greys every segment box.
-			int.TryParse(PatOtherData.GetItem((int)ComData02.Items_Page02_Other.EndSegmentNo).ItemData, out m_iEndSegNo);
+			int.TryParse(PatOtherData.GetItem((int)Page03.IdIndex.idZH).ItemData, out m_iEndSegNo);
 
 			//セグメント表示を更新
 			CComData PatLevelData;

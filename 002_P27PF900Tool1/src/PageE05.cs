@@ -211,7 +211,7 @@ namespace P27PF900Tool1
                 ctrl.Font = this.m_pMain.m_ModifiedFont;
             }
             // Items flagged out of range are always disabled, whatever the mode.
-            if (item.ErrorCode == (int)CComData.EType.EOutOfRange)
+            if (item.ErrorCode == (int)CCommon.ComError.CME_RECVEOT)
             {
                 ctrl.Enabled = false;
             }

@@ -10,15 +10,22 @@ namespace P27PF900Tool1
 	/// </summary>
 	public partial class PageE09 : MyUserControl
 	{
-		/// <summary> 送受信中の現在のフェーズ（段階） </summary> private int m_iComPhase;
-		/// <summary> 送受信フラグ </summary>	private CCommon.FlgSendRecv		m_FlgSendRecv;
+		/// <summary> 送受信中の現在のフェーズ（段階） </summary>
+		private int m_iComPhase;
+		/// <summary> 送受信フラグ </summary>
+		private CCommon.FlgSendRecv		m_FlgSendRecv;
 		#region ローカル文字列
 		// メッセージ文字列
-		/// <summary> 「送受信中 　しばらくお待ちください」のメッセージを入れます。<m_SendMessageInit.MessageWaitRecvの位置に入ります></summary> private string m_strMessageWaitRecv01;
-		/// <summary> 「2回目以降の受信のみのメッセージ」<m_SendMessageInit.MessageWaitRecvの位置に入ります></summary> private string m_strMessageWaitRecv02;
-		/// <summary> 「送受信中 　しばらくお待ちください」のメッセージを入れます。<m_SendMessageInit.MessageWaitSendの位置に入ります></summary> private string m_strMessageWaitSend01;
-		/// <summary> 「送信にエラーがあるものが存在するとき表示するメッセージ」</summary> private string m_strSendOneItemMessage;
-		/// <summary> 「確認」 </summary>	private string m_strCaptionConfirm;
+		/// <summary> 「送受信中 　しばらくお待ちください」のメッセージを入れます。<m_SendMessageInit.MessageWaitRecvの位置に入ります></summary>
+		private string m_strMessageWaitRecv01;
+		/// <summary> 「2回目以降の受信のみのメッセージ」<m_SendMessageInit.MessageWaitRecvの位置に入ります></summary>
+		private string m_strMessageWaitRecv02;
+		/// <summary> 「送受信中 　しばらくお待ちください」のメッセージを入れます。<m_SendMessageInit.MessageWaitSendの位置に入ります></summary>
+		private string m_strMessageWaitSend01;
+		/// <summary> 「送信にエラーがあるものが存在するとき表示するメッセージ」</summary>
+		private string m_strSendOneItemMessage;
+		/// <summary> 「確認」 </summary>
+		private string m_strCaptionConfirm;
 		#endregion
 		#region 画面部品
 		private System.Windows.Forms.TextBox textBoxXS;

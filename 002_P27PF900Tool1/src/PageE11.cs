@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Xml;
-using CCommon;
+using static P27PF900Tool1.CCommon;
 
 namespace P27PF900Tool1
 {

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 
 using System.Xml;
-using System.Windows.Forms.DataVisualization.Charting;
 
 
 namespace P27PF900Tool1

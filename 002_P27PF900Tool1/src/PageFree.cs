@@ -270,7 +270,7 @@ namespace P27PF900Tool1
                 // when the result is CME_NONE, so a failed read keeps the previous value on
                 // screen.
                 err = m_pMain.OneItemRecv(pItemData);
-                if (err == CCommon.ComError.CME_NONE)
+                if (err == CCommon.ComError.CME_NOERROR)
                 {
                     pTextBox.Text = pItemData.ItemData;
                 }
