@@ -77,6 +77,7 @@ namespace P26PZTool1
                     case CCommon.ComParity.CPR_EVEN : m_ComPort.Parity = System.IO.Ports.Parity.Even; break;
                     default                         : m_ComPort.Parity = System.IO.Ports.Parity.None; break;
                 }
+                TimeOut = iTimeOut;
                 m_ComPort.ReadTimeout = TimeOut;
                 m_ComPort.WriteTimeout = TimeOut;
 

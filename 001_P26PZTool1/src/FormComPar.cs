@@ -87,7 +87,7 @@ namespace P26PZTool1
             LoaderSelectEnable(checkBoxLoader.Checked);
         }
 
-        private void SetComPar()
+        internal void SetComPar()
         {
             int iTmp;
             string tmp;

@@ -26,6 +26,7 @@ namespace P26PZTool1
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.MenuFile = new System.Windows.Forms.ToolStripMenuItem();
             this.MenuSetting = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuSettingComPar = new System.Windows.Forms.ToolStripMenuItem();
             this.MenuMode = new System.Windows.Forms.ToolStripMenuItem();
             this.MenuHelp = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStrip1 = new System.Windows.Forms.ToolStrip();
@@ -61,8 +62,16 @@ namespace P26PZTool1
             // 
             // MenuSetting
             // 
+            this.MenuSetting.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.MenuSettingComPar});
             this.MenuSetting.Name = "MenuSetting";
             this.MenuSetting.Text = ".設定.";
+            // 
+            // MenuSettingComPar
+            // 
+            this.MenuSettingComPar.Name = "MenuSettingComPar";
+            this.MenuSettingComPar.Text = ".通信設定.";
+            this.MenuSettingComPar.Click += new System.EventHandler(this.Event_MenuSettingComPar_Click);
             // 
             // MenuMode
             // 
@@ -156,6 +165,7 @@ namespace P26PZTool1
             this.labelCancel.Size = new System.Drawing.Size(100, 28);
             this.labelCancel.Text = ".キャンセル.";
             this.labelCancel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.labelCancel.Click += new System.EventHandler(this.Event_LabelCancel_Click);
             // 
             // MainForm
             // 
@@ -169,6 +179,7 @@ namespace P26PZTool1
             this.Name = "MainForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = ".MainForm.";
+            this.Shown += new System.EventHandler(this.Event_MainForm_Shown);
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
             this.toolStrip1.ResumeLayout(false);
@@ -183,6 +194,7 @@ namespace P26PZTool1
         private System.Windows.Forms.MenuStrip menuStrip1;
         internal System.Windows.Forms.ToolStripMenuItem MenuFile;
         internal System.Windows.Forms.ToolStripMenuItem MenuSetting;
+        internal System.Windows.Forms.ToolStripMenuItem MenuSettingComPar;
         internal System.Windows.Forms.ToolStripMenuItem MenuMode;
         internal System.Windows.Forms.ToolStripMenuItem MenuHelp;
         internal System.Windows.Forms.ToolStrip toolStrip1;

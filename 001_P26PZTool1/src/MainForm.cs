@@ -110,7 +110,7 @@ namespace P26PZTool1
             SetString();
             // 2. 要素情報辞書
             SetHelpDictionary();
-            ReadComPar();
+            ComOpen();
             InitTrend();
             // 3. フォントとコントローラデータ、各画面（各画面がIDを登録する）
             m_OriginalFont = new Font("メイリオ", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 128);
@@ -142,7 +142,7 @@ namespace P26PZTool1
                 m_strX0_1 = ((XmlElement)messageNode.SelectSingleNode("PU1")).GetAttribute(CCommon.XN_NAME);
 
                 XmlNode menuNode = m_xmlCntProf.SelectSingleNode("ControllerProfile/StringsRoot/Menu");
-                foreach (ToolStripMenuItem menu in new ToolStripMenuItem[] { MenuFile, MenuSetting, MenuMode, MenuHelp })
+                foreach (ToolStripMenuItem menu in new ToolStripMenuItem[] { MenuFile, MenuSetting, MenuSettingComPar, MenuMode, MenuHelp })
                 {
                     menu.Text = ((XmlElement)menuNode.SelectSingleNode(menu.Name)).GetAttribute(CCommon.XN_NAME);
                 }
@@ -176,17 +176,6 @@ namespace P26PZTool1
             {
                 MessageBox.Show("MainForm.SetHelpDictionary Error " + ex.Message);
             }
-        }
-
-        /// <summary>
-        /// 通信設定（アドレス・リトライ回数）をプロパティファイルから読む
-        /// </summary>
-        private void ReadComPar()
-        {
-            XmlElement comPar = (XmlElement)m_xmlProperty.SelectSingleNode("PZProperty/ComPar");
-            if (comPar == null) return;
-            int.TryParse(comPar.GetAttribute("Address"), out m_iAddress);
-            int.TryParse(comPar.GetAttribute("Retry"), out m_iRetryCount);
         }
 
         /// <summary>
@@ -392,62 +381,6 @@ namespace P26PZTool1
                 tabControlMain.SelectedTab = page;
             }
         }
-
-        #region Communication
-        // Minimal members so that the pages compile and start; the communication issue fills them
-        // (worker, wait panel, OneItem* exchanges).
-
-        internal void PageReceiveStart(bool bWaitPanel, string strMessage, int iMaxCount, bool bLogoCom)
-        {
-        }
-
-        internal void PageSendStart(bool bWaitPanel, string strMessage, int iMaxCount)
-        {
-        }
-
-        internal void PageReceiveNext(string strMessage)
-        {
-        }
-
-        internal void PageSendRecvStop()
-        {
-            panelWait.Visible = false;
-            toolStrip1.Items["LabelLORBEDEX"].Image = Properties.Resources.LORBEDEX_Logo_H32;
-        }
-
-        internal CCommon.ComError OneItemRecv(CComData.CItemData item)
-        {
-            return CCommon.ComError.CME_OPENFAIL;
-        }
-
-        internal void OneItemSend(string strSend, CComData.CItemData item)
-        {
-        }
-
-        internal string OneItemSendRecv(string strSend, CComData.CItemData item)
-        {
-            return item.ItemData;
-        }
-
-        /// <summary>
-        /// 動作モード表示灯：Page2 の XM が 0..3 なら RESET/RUN/FIX/MAN、それ以外や通信エラーは ERR
-        /// </summary>
-        internal void DispXM()
-        {
-            CComData.CItemData item = m_ControllerData.m_Page2Data.GetItem((int)Page2.IdIndex.idXM);
-            int iMode;
-            Bitmap[] lamps = { Properties.Resources.XM_RESET, Properties.Resources.XM_RUN, Properties.Resources.XM_FIX, Properties.Resources.XM_MAN };
-            if (item.ErrorCode == (int)CCommon.ComError.CME_NOERROR && int.TryParse(item.ItemData, out iMode) && 0 <= iMode && iMode < lamps.Length)
-            {
-                ModeLamp.Image = lamps[iMode];
-            }
-            else
-            {
-                ModeLamp.Image = Properties.Resources.XM_ERR;
-            }
-        }
-
-        #endregion
 
         #region Backup
         // Filled by the backup/file mode issue.
