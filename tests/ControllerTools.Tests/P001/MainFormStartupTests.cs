@@ -81,10 +81,10 @@ namespace ControllerTools.Tests.P001
                 Assert.Equal(pageNode.GetAttribute("Name"), page.Text);
                 Assert.Equal(page.Text, node.Text);
                 // Each item label shows the profile's caption (StringsRoot/<page>/Label<ID>@Name).
-                foreach (Label label in All(page).OfType<Label>())
+                foreach (Label label in All(page).OfType<Label>().Where(l => l.Name.StartsWith("label")))
                 {
                     XmlElement caption = pageNode.SelectSingleNode("L" + label.Name.Substring(1)) as XmlElement;
-                    if (label.Name.StartsWith("label") && caption != null)
+                    if (caption != null)
                     {
                         Assert.Equal(caption.GetAttribute("Name"), label.Text);
                         labels++;
