@@ -87,6 +87,7 @@ namespace P26PZTool1
                 m_LabelStep[s].TextAlign = ContentAlignment.MiddleCenter;
                 m_LabelStep[s].SetBounds(x, 224, 44, 26);
                 m_PictureBoxStep[s] = new PictureBox();
+                m_PictureBoxStep[s].Name = "pictureBoxStep" + (s + 1);
                 m_PictureBoxStep[s].BackColor = Color.Black;
                 m_PictureBoxStep[s].SetBounds(x, 252, 44, 40);
                 m_TextBoxLE[s] = NewTextBox("textBoxLE" + (s + 1), x, 296, 44);
@@ -329,8 +330,9 @@ namespace P26PZTool1
             {
                 if (m_iComPhase < blocks.Length)
                 {
+                    // 待機パネルと進捗はそのまま続ける
                     m_pMain.m_ComData = blocks[m_iComPhase];
-                    m_pMain.PageSendStart(true, m_strMessageWaitSend01 + m_strBlockName[m_iComPhase], PatternItemCount() * 2);
+                    m_pMain.PageSendStart(false, "", 0);
                 }
                 else if (m_iComPhase < blocks.Length * 2)
                 {
