@@ -16,7 +16,6 @@ namespace P26PZTool1
         // 開始・次へ・停止のたびに進める番号。番号が変わったブロックは中断し、ComNextを呼ばない
         private int m_iComBlock;
         private ManualResetEvent m_ManualResetEvent = new ManualResetEvent(false);
-        private Thread m_ComThread;
 
         /// <summary>
         /// 起動時：プロパティファイルの ComPar で通信ポートを開き、通信スレッドを起動する
@@ -33,9 +32,9 @@ namespace P26PZTool1
                     m_Com.Open(formComPar.PortName, formComPar.eSpeed, formComPar.eDataBit, formComPar.eStopBit, formComPar.eParity, formComPar.iDelay, formComPar.iTimeOut);
                 }
             }
-            m_ComThread = new Thread(ComThread);
-            m_ComThread.IsBackground = true;
-            m_ComThread.Start();
+            Thread comThread = new Thread(ComThread);
+            comThread.IsBackground = true;
+            comThread.Start();
         }
 
         // 起動後：最初のタブの画面を選択中とし、その受信を始める
