@@ -104,8 +104,8 @@ namespace P26PZTool1
             InitializeComponent();
 
             // 1. プロファイルとプロパティの読込み
-            m_xmlCntProf.Load(Path.Combine(Application.StartupPath, ProfileFileName));
-            m_strPropertyPath = Path.Combine(Application.StartupPath, PropertyFileName);
+            m_xmlCntProf.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ProfileFileName));
+            m_strPropertyPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, PropertyFileName);
             m_xmlProperty.Load(m_strPropertyPath);
             SetString();
             // 2. 要素情報辞書

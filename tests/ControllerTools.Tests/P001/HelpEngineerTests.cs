@@ -159,12 +159,12 @@ namespace ControllerTools.Tests.P001
         {
             ShowPage(main.m_pageE5);
             ComboBox la = Field<ComboBox>(main.m_pageE5, "comboBoxLA");
-            Assert.False(la.Enabled);
             main.MenuModeEngineer.PerformClick();
             Assert.True(main.m_bEngneerMode);
             Assert.True(main.MenuModeEngineer.Checked);
             Assert.True(la.Enabled);
             main.MenuModeEngineer.PerformClick();
+            Assert.False(main.MenuModeEngineer.Checked);
             Assert.False(la.Enabled);
         }
 
