@@ -41,7 +41,7 @@ namespace P26PZTool1
         /// Mode > Engineer turns engineer mode on and off. The shown page redraws, and its
         /// DispData applies the mode to its controls (EnableEngneerModeItem).
         /// </summary>
-        private void EventMenuModeEngineer_Click(object sender, EventArgs e)
+        private void Event_MenuModeEngineer_Click(object sender, EventArgs e)
         {
             m_bEngneerMode = !m_bEngneerMode;
             MenuModeEngineer.Checked = m_bEngneerMode;
@@ -55,7 +55,7 @@ namespace P26PZTool1
         /// Mode > Extended engineer asks for the password. No expected password, nor any way to
         /// check one, is known, so every entry is refused and m_bExEngneerMode stays off.
         /// </summary>
-        private void EventMenuModeExEngineer_Click(object sender, EventArgs e)
+        private void Event_MenuModeExEngineer_Click(object sender, EventArgs e)
         {
             FormExEngineerPassword form = new FormExEngineerPassword(this);
             if (form.ShowDialog(this) == DialogResult.OK)
@@ -67,7 +67,7 @@ namespace P26PZTool1
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show("Error MainForm.EventMenuModeExEngineer_Click() " + ex.Message);
+                    MessageBox.Show("Error MainForm.Event_MenuModeExEngineer_Click() " + ex.Message);
                 }
             }
             form.Dispose();
