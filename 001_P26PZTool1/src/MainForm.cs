@@ -104,8 +104,8 @@ namespace P26PZTool1
             InitializeComponent();
 
             // 1. プロファイルとプロパティの読込み
-            m_xmlCntProf.Load(Path.Combine(Application.StartupPath, ProfileFileName));
-            m_strPropertyPath = Path.Combine(Application.StartupPath, PropertyFileName);
+            m_xmlCntProf.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ProfileFileName));
+            m_strPropertyPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, PropertyFileName);
             m_xmlProperty.Load(m_strPropertyPath);
             SetString();
             // 2. 要素情報辞書
@@ -142,7 +142,7 @@ namespace P26PZTool1
                 m_strX0_1 = ((XmlElement)messageNode.SelectSingleNode("PU1")).GetAttribute(CCommon.XN_NAME);
 
                 XmlNode menuNode = m_xmlCntProf.SelectSingleNode("ControllerProfile/StringsRoot/Menu");
-                foreach (ToolStripMenuItem menu in new ToolStripMenuItem[] { MenuFile, MenuSetting, MenuSettingComPar, MenuMode, MenuHelp })
+                foreach (ToolStripMenuItem menu in new ToolStripMenuItem[] { MenuFile, MenuSetting, MenuSettingComPar, MenuMode, MenuHelp, MenuModeEngineer, MenuModeExEngineer })
                 {
                     menu.Text = ((XmlElement)menuNode.SelectSingleNode(menu.Name)).GetAttribute(CCommon.XN_NAME);
                 }
@@ -405,15 +405,6 @@ namespace P26PZTool1
         }
 
         internal void ChangeTrendOnOff(bool bTrend)
-        {
-        }
-
-        #endregion
-
-        #region Help
-        // Filled by the help/engineer issue.
-
-        internal void DispHelpNote(string strId)
         {
         }
 
