@@ -75,11 +75,15 @@ namespace Stubs.Controller
             m_LinkB = Path.Combine(m_LinkDir, "ttyB");
 
             var started = new ManualResetEvent(false);
+            // socat runs under a small shell that ends it (SIGTERM, so it removes its links) and
+            // removes the link folder when its stdin closes: on Dispose, or when this process dies.
+            string socat = "socat -d -d pty,raw,echo=0,link='" + PortName + "' pty,raw,echo=0,link='" + m_LinkB + "'";
             m_Socat = new Process();
-            m_Socat.StartInfo = new ProcessStartInfo("socat",
-                "-d -d pty,raw,echo=0,link=" + PortName + " pty,raw,echo=0,link=" + m_LinkB)
+            m_Socat.StartInfo = new ProcessStartInfo("sh",
+                "-c \"trap '' INT; " + socat + " & read x; kill $! 2>/dev/null; wait; rm -rf '" + m_LinkDir + "'\"")
             {
                 UseShellExecute = false,
+                RedirectStandardInput = true,
                 RedirectStandardError = true,
             };
             m_Socat.ErrorDataReceived += (s, e) =>
@@ -159,7 +163,6 @@ namespace Stubs.Controller
             // With socat gone the pty read returns at once, so the thread ends.
             m_Thread.Join(2000);
             try { m_Reader.Dispose(); m_Writer.Dispose(); } catch (IOException) { }
-            try { Directory.Delete(m_LinkDir, true); } catch (IOException) { }
         }
 
         // Values file: "ID value" per line, value = rest of the line (may be empty); "ID! value"
@@ -294,20 +297,9 @@ namespace Stubs.Controller
 
         private void StopSocat()
         {
-            try
-            {
-                if (m_Socat.HasExited) return;
-                // SIGTERM lets socat remove its links; Kill is the fallback.
-                using (Process kill = Process.Start(new ProcessStartInfo("kill", m_Socat.Id.ToString()) { UseShellExecute = false, RedirectStandardError = true }))
-                    kill.WaitForExit(2000);
-                if (!m_Socat.WaitForExit(2000)) m_Socat.Kill();
-                m_Socat.WaitForExit();
-            }
-            catch (InvalidOperationException) { }
-            finally
-            {
-                m_Socat.Dispose();
-            }
+            m_Socat.StandardInput.Close();
+            m_Socat.WaitForExit(5000);
+            m_Socat.Dispose();
         }
     }
 }
