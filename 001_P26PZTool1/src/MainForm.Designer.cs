@@ -28,6 +28,8 @@ namespace P26PZTool1
             this.MenuSetting = new System.Windows.Forms.ToolStripMenuItem();
             this.MenuSettingComPar = new System.Windows.Forms.ToolStripMenuItem();
             this.MenuMode = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuModeEngineer = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuModeExEngineer = new System.Windows.Forms.ToolStripMenuItem();
             this.MenuHelp = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStrip1 = new System.Windows.Forms.ToolStrip();
             this.LabelLORBEDEX = new System.Windows.Forms.ToolStripLabel();
@@ -75,8 +77,23 @@ namespace P26PZTool1
             // 
             // MenuMode
             // 
+            this.MenuMode.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.MenuModeEngineer,
+            this.MenuModeExEngineer});
             this.MenuMode.Name = "MenuMode";
             this.MenuMode.Text = ".モード.";
+            // 
+            // MenuModeEngineer
+            // 
+            this.MenuModeEngineer.Name = "MenuModeEngineer";
+            this.MenuModeEngineer.Text = ".エンジニアモード.";
+            this.MenuModeEngineer.Click += new System.EventHandler(this.Event_MenuModeEngineer_Click);
+            // 
+            // MenuModeExEngineer
+            // 
+            this.MenuModeExEngineer.Name = "MenuModeExEngineer";
+            this.MenuModeExEngineer.Text = ".拡張エンジニアモード.";
+            this.MenuModeExEngineer.Click += new System.EventHandler(this.Event_MenuModeExEngineer_Click);
             // 
             // MenuHelp
             // 
@@ -196,6 +213,8 @@ namespace P26PZTool1
         internal System.Windows.Forms.ToolStripMenuItem MenuSetting;
         internal System.Windows.Forms.ToolStripMenuItem MenuSettingComPar;
         internal System.Windows.Forms.ToolStripMenuItem MenuMode;
+        internal System.Windows.Forms.ToolStripMenuItem MenuModeEngineer;
+        internal System.Windows.Forms.ToolStripMenuItem MenuModeExEngineer;
         internal System.Windows.Forms.ToolStripMenuItem MenuHelp;
         internal System.Windows.Forms.ToolStrip toolStrip1;
         private System.Windows.Forms.ToolStripLabel LabelLORBEDEX;

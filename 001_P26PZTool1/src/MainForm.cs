@@ -142,7 +142,7 @@ namespace P26PZTool1
                 m_strX0_1 = ((XmlElement)messageNode.SelectSingleNode("PU1")).GetAttribute(CCommon.XN_NAME);
 
                 XmlNode menuNode = m_xmlCntProf.SelectSingleNode("ControllerProfile/StringsRoot/Menu");
-                foreach (ToolStripMenuItem menu in new ToolStripMenuItem[] { MenuFile, MenuSetting, MenuSettingComPar, MenuMode, MenuHelp })
+                foreach (ToolStripMenuItem menu in new ToolStripMenuItem[] { MenuFile, MenuSetting, MenuSettingComPar, MenuMode, MenuHelp, MenuModeEngineer, MenuModeExEngineer })
                 {
                     menu.Text = ((XmlElement)menuNode.SelectSingleNode(menu.Name)).GetAttribute(CCommon.XN_NAME);
                 }
@@ -405,15 +405,6 @@ namespace P26PZTool1
         }
 
         internal void ChangeTrendOnOff(bool bTrend)
-        {
-        }
-
-        #endregion
-
-        #region Help
-        // Filled by the help/engineer issue.
-
-        internal void DispHelpNote(string strId)
         {
         }
 
