@@ -4,7 +4,12 @@ using System.IO.Ports;
 using System.Threading;
 
 
+// 002_P27PF900Tool1 compiles this same file (DefineConstants P27PF900Tool1) with its own CCommon.
+#if P27PF900Tool1
+namespace P27PF900Tool1
+#else
 namespace P26PZTool1
+#endif
 {
     /// <summary>
     /// Serial polling/selecting client. Every public exchange holds m_lockCom, so only one frame is
@@ -72,6 +77,7 @@ namespace P26PZTool1
                     case CCommon.ComParity.CPR_EVEN : m_ComPort.Parity = System.IO.Ports.Parity.Even; break;
                     default                         : m_ComPort.Parity = System.IO.Ports.Parity.None; break;
                 }
+                TimeOut = iTimeOut;
                 m_ComPort.ReadTimeout = TimeOut;
                 m_ComPort.WriteTimeout = TimeOut;
 
@@ -92,6 +98,11 @@ namespace P26PZTool1
         public void Close()
         {
             lock (m_lockCom) m_ComPort.Close();
+        }
+
+        public void Dispose()
+        {
+            lock (m_lockCom) m_ComPort.Dispose();
         }
 
         /// <summary>
@@ -130,6 +141,7 @@ namespace P26PZTool1
         private CCommon.ComError PollingOneTime(int iAddress, string strId)
         {
             CCommon.ComError ret = CCommon.ComError.CME_NOERROR;
+            if (!m_ComPort.IsOpen) return CCommon.ComError.CME_OPENFAIL;
             string strAdd;
             int p, count, c;
             bool bETX;
@@ -285,6 +297,7 @@ namespace P26PZTool1
         private CCommon.ComError SelectingOneTime(int iAddress, string strId, string strData)
         {
             CCommon.ComError ret = CCommon.ComError.CME_NOERROR;
+            if (!m_ComPort.IsOpen) return CCommon.ComError.CME_OPENFAIL;
             int p, c;
             string strAdd;
             byte sendBcc;

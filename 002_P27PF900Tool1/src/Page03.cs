@@ -460,6 +460,8 @@ namespace P27PF900Tool1
             }
             this.buttonSend = NewButton("buttonSend", ".送信.", 288, 584, this.EventButtonSend_Click);
             this.buttonRecv = NewButton("buttonRecv", ".再受信.", 424, 584, this.EventButtonRecv_Click);
+            this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 20F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Name = "Page03";
             this.Size = new System.Drawing.Size(804, 632);
             this.Load += new EventHandler(this.EventLoad);

@@ -218,6 +218,8 @@ namespace P27PF900Tool1
             this.buttonRecv.UseVisualStyleBackColor = true;
             this.buttonRecv.Click += new EventHandler(this.EventButtonRecv_Click);
             this.Controls.Add(this.buttonRecv);
+            this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 20F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Name = "Page06";
             this.Size = new System.Drawing.Size(804, 632);
             this.Load += new EventHandler(this.EventLoad);

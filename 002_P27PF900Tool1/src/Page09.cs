@@ -238,6 +238,8 @@ namespace P27PF900Tool1
             this.Controls.Add(this.buttonSend);
             this.Controls.Add(this.buttonRecv);
             this.Font = new System.Drawing.Font("メイリオ", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 20F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Name = "Page09";
             this.Size = new System.Drawing.Size(804, 632);
             this.Load += new EventHandler(this.EventLoad);

@@ -211,6 +211,8 @@ namespace P27PF900Tool1
                 this.Controls.Add(this.m_LabelLegend[i]);
             }
             this.Font = new System.Drawing.Font("メイリオ", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 20F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Name = "PageGraph";
             this.Size = new System.Drawing.Size(804, 632);
             this.Load += new EventHandler(this.EventLoad);
