@@ -141,6 +141,7 @@ namespace P27PF900Tool1
 			SetupTabPage();
 			m_ControllerData.InitControllerData();
 			SetString();
+			StartCommunication();
 		}
 
 		/// <summary>
