@@ -128,8 +128,8 @@ namespace P27PF900Tool1
 			InitializeComponent();
 			m_bCmdLineDEBUG = bCmdLineDEBUG;
 			// プロファイル・プロパティファイルの読込み
-			m_xmlCntProf.Load(Path.Combine(Application.StartupPath, CntProfFileName));
-			m_strPropertyPath = Path.Combine(Application.StartupPath, PropertyFileName);
+			m_xmlCntProf.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, CntProfFileName));
+			m_strPropertyPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, PropertyFileName);
 			m_xmlProperty.Load(m_strPropertyPath);
 			LoadHelpDictionary();
 			ReadProperty();
