@@ -500,6 +500,15 @@ namespace P26PZTool1
 			    }
 		    }
 
+		    for(int i=0; i<m_pMain.m_ControllerData.m_PageE16Data.GetItemCount(); i++)
+		    {
+			    itemData = m_pMain.m_ControllerData.m_PageE16Data.GetItem(i);
+			    if(!formVerify.AppendItemVerifyString(sLine, itemData))
+			    {
+				    iErr++;
+			    }
+		    }
+
 		    for(int i=0; i<m_pMain.m_ControllerData.m_PageE17Data.GetItemCount(); i++)
 		    {
 			    itemData = m_pMain.m_ControllerData.m_PageE17Data.GetItem(i);

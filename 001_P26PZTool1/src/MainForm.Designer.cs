@@ -25,9 +25,15 @@ namespace P26PZTool1
         {
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.MenuFile = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuFileBackup = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuFileLoad = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuFileSaveAs = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuFileRestore = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuFileVerify = new System.Windows.Forms.ToolStripMenuItem();
             this.MenuSetting = new System.Windows.Forms.ToolStripMenuItem();
             this.MenuSettingComPar = new System.Windows.Forms.ToolStripMenuItem();
             this.MenuMode = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuModeDirect = new System.Windows.Forms.ToolStripMenuItem();
             this.MenuModeEngineer = new System.Windows.Forms.ToolStripMenuItem();
             this.MenuModeExEngineer = new System.Windows.Forms.ToolStripMenuItem();
             this.MenuHelp = new System.Windows.Forms.ToolStripMenuItem();
@@ -59,8 +65,47 @@ namespace P26PZTool1
             // 
             // MenuFile
             // 
+            this.MenuFile.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.MenuFileBackup,
+            this.MenuFileLoad,
+            this.MenuFileSaveAs,
+            this.MenuFileRestore,
+            this.MenuFileVerify});
             this.MenuFile.Name = "MenuFile";
             this.MenuFile.Text = ".ファイル.";
+            // 
+            // MenuFileBackup
+            // 
+            this.MenuFileBackup.Name = "MenuFileBackup";
+            this.MenuFileBackup.Text = ".バックアップ.";
+            this.MenuFileBackup.Click += new System.EventHandler(this.Event_MenuFileBackup_Click);
+            // 
+            // MenuFileLoad
+            // 
+            this.MenuFileLoad.Name = "MenuFileLoad";
+            this.MenuFileLoad.Text = ".開く.";
+            this.MenuFileLoad.Click += new System.EventHandler(this.Event_MenuFileLoad_Click);
+            // 
+            // MenuFileSaveAs
+            // 
+            this.MenuFileSaveAs.Enabled = false;
+            this.MenuFileSaveAs.Name = "MenuFileSaveAs";
+            this.MenuFileSaveAs.Text = ".名前を付けて保存.";
+            this.MenuFileSaveAs.Click += new System.EventHandler(this.Event_MenuFileSaveAs_Click);
+            // 
+            // MenuFileRestore
+            // 
+            this.MenuFileRestore.Enabled = false;
+            this.MenuFileRestore.Name = "MenuFileRestore";
+            this.MenuFileRestore.Text = ".リストア.";
+            this.MenuFileRestore.Click += new System.EventHandler(this.Event_MenuFileRestore_Click);
+            // 
+            // MenuFileVerify
+            // 
+            this.MenuFileVerify.Enabled = false;
+            this.MenuFileVerify.Name = "MenuFileVerify";
+            this.MenuFileVerify.Text = ".照合.";
+            this.MenuFileVerify.Click += new System.EventHandler(this.Event_MenuFileVerify_Click);
             // 
             // MenuSetting
             // 
@@ -78,10 +123,18 @@ namespace P26PZTool1
             // MenuMode
             // 
             this.MenuMode.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.MenuModeDirect,
             this.MenuModeEngineer,
             this.MenuModeExEngineer});
             this.MenuMode.Name = "MenuMode";
             this.MenuMode.Text = ".モード.";
+            // 
+            // MenuModeDirect
+            // 
+            this.MenuModeDirect.Enabled = false;
+            this.MenuModeDirect.Name = "MenuModeDirect";
+            this.MenuModeDirect.Text = ".ダイレクトモード.";
+            this.MenuModeDirect.Click += new System.EventHandler(this.Event_MenuModeDirect_Click);
             // 
             // MenuModeEngineer
             // 
@@ -210,9 +263,15 @@ namespace P26PZTool1
 
         private System.Windows.Forms.MenuStrip menuStrip1;
         internal System.Windows.Forms.ToolStripMenuItem MenuFile;
+        internal System.Windows.Forms.ToolStripMenuItem MenuFileBackup;
+        internal System.Windows.Forms.ToolStripMenuItem MenuFileLoad;
+        internal System.Windows.Forms.ToolStripMenuItem MenuFileSaveAs;
+        internal System.Windows.Forms.ToolStripMenuItem MenuFileRestore;
+        internal System.Windows.Forms.ToolStripMenuItem MenuFileVerify;
         internal System.Windows.Forms.ToolStripMenuItem MenuSetting;
         internal System.Windows.Forms.ToolStripMenuItem MenuSettingComPar;
         internal System.Windows.Forms.ToolStripMenuItem MenuMode;
+        internal System.Windows.Forms.ToolStripMenuItem MenuModeDirect;
         internal System.Windows.Forms.ToolStripMenuItem MenuModeEngineer;
         internal System.Windows.Forms.ToolStripMenuItem MenuModeExEngineer;
         internal System.Windows.Forms.ToolStripMenuItem MenuHelp;

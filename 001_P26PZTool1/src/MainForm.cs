@@ -142,7 +142,7 @@ namespace P26PZTool1
                 m_strX0_1 = ((XmlElement)messageNode.SelectSingleNode("PU1")).GetAttribute(CCommon.XN_NAME);
 
                 XmlNode menuNode = m_xmlCntProf.SelectSingleNode("ControllerProfile/StringsRoot/Menu");
-                foreach (ToolStripMenuItem menu in new ToolStripMenuItem[] { MenuFile, MenuSetting, MenuSettingComPar, MenuMode, MenuHelp, MenuModeEngineer, MenuModeExEngineer })
+                foreach (ToolStripMenuItem menu in new ToolStripMenuItem[] { MenuFile, MenuFileBackup, MenuFileLoad, MenuFileSaveAs, MenuFileRestore, MenuFileVerify, MenuModeDirect, MenuSetting, MenuSettingComPar, MenuMode, MenuHelp, MenuModeEngineer, MenuModeExEngineer })
                 {
                     menu.Text = ((XmlElement)menuNode.SelectSingleNode(menu.Name)).GetAttribute(CCommon.XN_NAME);
                 }
@@ -381,15 +381,6 @@ namespace P26PZTool1
                 tabControlMain.SelectedTab = page;
             }
         }
-
-        #region Backup
-        // Filled by the backup/file mode issue.
-
-        internal void SaveBackup(bool bFileMode)
-        {
-        }
-
-        #endregion
 
         #region Trend
         // The trend issue fills sampling, logging and the trend names.
