@@ -141,6 +141,7 @@ namespace P27PF900Tool1
 			SetupTabPage();
 			m_ControllerData.InitControllerData();
 			SetString();
+			LabelMode.Text = m_strDirectMode;
 		}
 
 		/// <summary>
@@ -228,6 +229,7 @@ namespace P27PF900Tool1
 		internal ToolStrip toolStrip1;
 		internal ToolStripLabel LabelLORBEDEX;
 		internal ToolStripLabel ModeLamp;
+		internal ToolStripLabel LabelMode;
 		internal TreeView treeViewMain;
 		internal TabControl tabControlMain;
 		internal Panel panelWait;
@@ -262,6 +264,7 @@ namespace P27PF900Tool1
 			this.toolStrip1 = new ToolStrip();
 			this.LabelLORBEDEX = new ToolStripLabel();
 			this.ModeLamp = new ToolStripLabel();
+			this.LabelMode = new ToolStripLabel();
 			this.treeViewMain = new TreeView();
 			this.tabControlMain = new TabControl();
 			this.panelWait = new Panel();
@@ -280,11 +283,17 @@ namespace P27PF900Tool1
 			this.MenuFile.DropDownItems.AddRange(new ToolStripItem[] { this.MenuFileBackup, this.MenuFileLoad, this.MenuFileSaveAs, this.MenuFileRestore, this.MenuFileVerify, this.MenuFileExit });
 			this.MenuFile.Name = "MenuFile";
 			this.MenuFileBackup.Name = "MenuFileBackup";
+			this.MenuFileBackup.Click += new EventHandler(this.EventMenuFileBackup_Click);
 			this.MenuFileLoad.Name = "MenuFileLoad";
+			this.MenuFileLoad.Click += new EventHandler(this.EventMenuFileLoad_Click);
 			this.MenuFileSaveAs.Name = "MenuFileSaveAs";
+			this.MenuFileSaveAs.Click += new EventHandler(this.EventMenuFileSaveAs_Click);
 			this.MenuFileRestore.Name = "MenuFileRestore";
+			this.MenuFileRestore.Click += new EventHandler(this.EventMenuFileRestore_Click);
 			this.MenuFileVerify.Name = "MenuFileVerify";
+			this.MenuFileVerify.Click += new EventHandler(this.EventMenuFileVerify_Click);
 			this.MenuFileExit.Name = "MenuFileExit";
+			this.MenuFileExit.Click += new EventHandler(this.EventMenuFileExit_Click);
 			this.MenuSetting.DropDownItems.AddRange(new ToolStripItem[] { this.MenuSettingComPar, this.MenuSettingTrend, this.MenuSettingLanguage });
 			this.MenuSetting.Name = "MenuSetting";
 			this.MenuSettingComPar.Name = "MenuSettingComPar";
@@ -292,8 +301,11 @@ namespace P27PF900Tool1
 			this.MenuSettingLanguage.Name = "MenuSettingLanguage";
 			this.MenuMode.DropDownItems.AddRange(new ToolStripItem[] { this.MenuModeDirect, this.MenuModeFile, this.MenuModeTrendOn, this.MenuModeTrendOff, this.MenuModeEngineer });
 			this.MenuMode.Name = "MenuMode";
+			this.MenuModeDirect.Checked = true;
 			this.MenuModeDirect.Name = "MenuModeDirect";
+			this.MenuModeDirect.Click += new EventHandler(this.EventMenuModeDirect_Click);
 			this.MenuModeFile.Name = "MenuModeFile";
+			this.MenuModeFile.Click += new EventHandler(this.EventMenuModeFile_Click);
 			this.MenuModeTrendOn.Name = "MenuModeTrendOn";
 			this.MenuModeTrendOff.Name = "MenuModeTrendOff";
 			this.MenuModeEngineer.Name = "MenuModeEngineer";
@@ -305,13 +317,14 @@ namespace P27PF900Tool1
 			// toolStrip1
 			//
 			this.toolStrip1.ImageScalingSize = new Size(32, 32);
-			this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.LabelLORBEDEX, this.ModeLamp });
+			this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.LabelLORBEDEX, this.ModeLamp, this.LabelMode });
 			this.toolStrip1.Name = "toolStrip1";
 			this.LabelLORBEDEX.Image = P27PF900Tool1.Properties.Resources.LORBEDEX_Logo_H32;
 			this.LabelLORBEDEX.Name = "LabelLORBEDEX";
 			this.LabelLORBEDEX.Click += new EventHandler(this.EventToolbarLabelLORBEDEX_Click);
 			this.ModeLamp.Image = P27PF900Tool1.Properties.Resources.XM_ERR;
 			this.ModeLamp.Name = "ModeLamp";
+			this.LabelMode.Name = "LabelMode";
 			//
 			// treeViewMain
 			//
