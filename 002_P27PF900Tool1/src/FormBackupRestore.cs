@@ -458,14 +458,14 @@ namespace P27PF900Tool1
           s   += ((XmlElement)xnF).GetAttribute("Name") ;
           dlg.textBox1.Text += @"<<" + s + @">>" + "\r\n" ;
           for (int j = iPatStart; j <= iPatEnd; j++) {
-            for (int k = 0; k < 16; k++) {
+            for (int k = 0; k < m_pMain.m_iSegMax; k++) {
               itemData = m_pMain.m_ControllerData.m_PatLevelData[j].GetItem(k);
               s = itemData.ItemName + Convert.ToString(k + 1) + "(" + itemData.ComId + ")";
               if (dlg.AppendItemVerifyString(strDetail, itemData) == false) {
                   iCount++;
               }
             }
-            for (int k = 0; k < 16; k++) {
+            for (int k = 0; k < m_pMain.m_iSegMax; k++) {
               itemData = m_pMain.m_ControllerData.m_PatTimeData[j].GetItem(k);
               s = itemData.ItemName + "(" + itemData.ComId + ")";
               if (dlg.AppendItemVerifyString(strDetail, itemData) == false) {
@@ -479,21 +479,21 @@ namespace P27PF900Tool1
                 iCount++;
               }
             }
-            for (int k = 0; k < 16; k++) {
+            for (int k = 0; k < m_pMain.m_iSegMax; k++) {
               itemData = m_pMain.m_ControllerData.m_PatPidMemSelData[j].GetItem(k);
               s = itemData.ItemName + "(" + itemData.ComId + ")";
               if (dlg.AppendItemVerifyString(strDetail, itemData) == false) {
                 iCount++;
               }
             }
-            for (int k = 0; k < 16; k++) {
+            for (int k = 0; k < m_pMain.m_iSegMax; k++) {
               itemData = m_pMain.m_ControllerData.m_PatEventMemSelData[j].GetItem(k);
               s = itemData.ItemName + "(" + itemData.ComId + ")";
               if (dlg.AppendItemVerifyString(strDetail, itemData) == false) {
                 iCount++;
               }
             }
-            for (int k = 0; k < 16; k++) {
+            for (int k = 0; k < m_pMain.m_iSegMax; k++) {
               itemData = m_pMain.m_ControllerData.m_PatWaitMemSelData[j].GetItem(k);
               s = itemData.ItemName + "(" + itemData.ComId + ")";
               if (dlg.AppendItemVerifyString(strDetail, itemData) == false) {
