@@ -200,17 +200,11 @@ namespace P27PF900Tool1
 			m_bFileMode = bFile;
 			m_page01.ChangeDirectFileMode(bFile);
 			m_page02.ChangeDirectFileMode(bFile);
-			m_page03.ChangeDirectFileMode(bFile);
 			m_page04.ChangeDirectFileMode(bFile);
 			m_page05.ChangeDirectFileMode(bFile);
-			m_page06.ChangeDirectFileMode(bFile);
-			m_page07.ChangeDirectFileMode(bFile);
 			m_page08.ChangeDirectFileMode(bFile);
-			m_page09.ChangeDirectFileMode(bFile);
-			m_page10.ChangeDirectFileMode(bFile);
 			m_page11.ChangeDirectFileMode(bFile);
 			m_page12.ChangeDirectFileMode(bFile);
-			m_pageGraph.ChangeDirectFileMode(bFile);
 			m_pageE01.ChangeDirectFileMode(bFile);
 			m_pageE02.ChangeDirectFileMode(bFile);
 			m_pageE03.ChangeDirectFileMode(bFile);
