@@ -26,7 +26,10 @@ namespace P26PZTool1
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.MenuFile = new System.Windows.Forms.ToolStripMenuItem();
             this.MenuSetting = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuSettingComPar = new System.Windows.Forms.ToolStripMenuItem();
             this.MenuMode = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuModeEngineer = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuModeExEngineer = new System.Windows.Forms.ToolStripMenuItem();
             this.MenuHelp = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStrip1 = new System.Windows.Forms.ToolStrip();
             this.LabelLORBEDEX = new System.Windows.Forms.ToolStripLabel();
@@ -61,13 +64,36 @@ namespace P26PZTool1
             // 
             // MenuSetting
             // 
+            this.MenuSetting.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.MenuSettingComPar});
             this.MenuSetting.Name = "MenuSetting";
             this.MenuSetting.Text = ".設定.";
             // 
+            // MenuSettingComPar
+            // 
+            this.MenuSettingComPar.Name = "MenuSettingComPar";
+            this.MenuSettingComPar.Text = ".通信設定.";
+            this.MenuSettingComPar.Click += new System.EventHandler(this.Event_MenuSettingComPar_Click);
+            // 
             // MenuMode
             // 
+            this.MenuMode.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.MenuModeEngineer,
+            this.MenuModeExEngineer});
             this.MenuMode.Name = "MenuMode";
             this.MenuMode.Text = ".モード.";
+            // 
+            // MenuModeEngineer
+            // 
+            this.MenuModeEngineer.Name = "MenuModeEngineer";
+            this.MenuModeEngineer.Text = ".エンジニアモード.";
+            this.MenuModeEngineer.Click += new System.EventHandler(this.Event_MenuModeEngineer_Click);
+            // 
+            // MenuModeExEngineer
+            // 
+            this.MenuModeExEngineer.Name = "MenuModeExEngineer";
+            this.MenuModeExEngineer.Text = ".拡張エンジニアモード.";
+            this.MenuModeExEngineer.Click += new System.EventHandler(this.Event_MenuModeExEngineer_Click);
             // 
             // MenuHelp
             // 
@@ -156,6 +182,7 @@ namespace P26PZTool1
             this.labelCancel.Size = new System.Drawing.Size(100, 28);
             this.labelCancel.Text = ".キャンセル.";
             this.labelCancel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.labelCancel.Click += new System.EventHandler(this.Event_LabelCancel_Click);
             // 
             // MainForm
             // 
@@ -169,6 +196,7 @@ namespace P26PZTool1
             this.Name = "MainForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = ".MainForm.";
+            this.Shown += new System.EventHandler(this.Event_MainForm_Shown);
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
             this.toolStrip1.ResumeLayout(false);
@@ -183,7 +211,10 @@ namespace P26PZTool1
         private System.Windows.Forms.MenuStrip menuStrip1;
         internal System.Windows.Forms.ToolStripMenuItem MenuFile;
         internal System.Windows.Forms.ToolStripMenuItem MenuSetting;
+        internal System.Windows.Forms.ToolStripMenuItem MenuSettingComPar;
         internal System.Windows.Forms.ToolStripMenuItem MenuMode;
+        internal System.Windows.Forms.ToolStripMenuItem MenuModeEngineer;
+        internal System.Windows.Forms.ToolStripMenuItem MenuModeExEngineer;
         internal System.Windows.Forms.ToolStripMenuItem MenuHelp;
         internal System.Windows.Forms.ToolStrip toolStrip1;
         private System.Windows.Forms.ToolStripLabel LabelLORBEDEX;
