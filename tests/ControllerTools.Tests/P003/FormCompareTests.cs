@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using ControllerTools.Tests.Common;
 using P03VC1;
 using P29OfflineEditor;
 using Xunit;
@@ -62,6 +63,7 @@ namespace ControllerTools.Tests.P003
         private List<string> Compare(string file1, string file2)
         {
             Queue<string> files = new Queue<string>(new[] { file1, file2 }.Where(f => f != null));
+            MonoFileDialog.StartIn(dir);
             using (FormCompare form = Program.CreateForm())
             using (Timer timer = new Timer { Interval = 50 })
             {
