@@ -23,7 +23,8 @@ namespace ControllerTools.Tests.P001
         private readonly Queue<string> files = new Queue<string>();
         private readonly Timer closer = new Timer { Interval = 50 };
         private readonly string dir = Path.Combine(Path.GetTempPath(), "p001-backup-" + Guid.NewGuid().ToString("N"));
-        private readonly ControllerStandIn standIn = new ControllerStandIn();
+        // The test runner runs a shadow copy of the stand-in's assembly: its values file is given.
+        private readonly ControllerStandIn standIn = new ControllerStandIn(null, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "values.txt"));
         private readonly MainForm main;
 
         public BackupFileModeTests()
