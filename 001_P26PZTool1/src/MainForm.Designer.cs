@@ -25,8 +25,17 @@ namespace P26PZTool1
         {
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.MenuFile = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuFileBackup = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuFileLoad = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuFileSaveAs = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuFileRestore = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuFileVerify = new System.Windows.Forms.ToolStripMenuItem();
             this.MenuSetting = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuSettingComPar = new System.Windows.Forms.ToolStripMenuItem();
             this.MenuMode = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuModeDirect = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuModeEngineer = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuModeExEngineer = new System.Windows.Forms.ToolStripMenuItem();
             this.MenuHelp = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStrip1 = new System.Windows.Forms.ToolStrip();
             this.LabelLORBEDEX = new System.Windows.Forms.ToolStripLabel();
@@ -56,18 +65,88 @@ namespace P26PZTool1
             // 
             // MenuFile
             // 
+            this.MenuFile.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.MenuFileBackup,
+            this.MenuFileLoad,
+            this.MenuFileSaveAs,
+            this.MenuFileRestore,
+            this.MenuFileVerify});
             this.MenuFile.Name = "MenuFile";
             this.MenuFile.Text = ".ファイル.";
             // 
+            // MenuFileBackup
+            // 
+            this.MenuFileBackup.Name = "MenuFileBackup";
+            this.MenuFileBackup.Text = ".バックアップ.";
+            this.MenuFileBackup.Click += new System.EventHandler(this.Event_MenuFileBackup_Click);
+            // 
+            // MenuFileLoad
+            // 
+            this.MenuFileLoad.Name = "MenuFileLoad";
+            this.MenuFileLoad.Text = ".開く.";
+            this.MenuFileLoad.Click += new System.EventHandler(this.Event_MenuFileLoad_Click);
+            // 
+            // MenuFileSaveAs
+            // 
+            this.MenuFileSaveAs.Enabled = false;
+            this.MenuFileSaveAs.Name = "MenuFileSaveAs";
+            this.MenuFileSaveAs.Text = ".名前を付けて保存.";
+            this.MenuFileSaveAs.Click += new System.EventHandler(this.Event_MenuFileSaveAs_Click);
+            // 
+            // MenuFileRestore
+            // 
+            this.MenuFileRestore.Enabled = false;
+            this.MenuFileRestore.Name = "MenuFileRestore";
+            this.MenuFileRestore.Text = ".リストア.";
+            this.MenuFileRestore.Click += new System.EventHandler(this.Event_MenuFileRestore_Click);
+            // 
+            // MenuFileVerify
+            // 
+            this.MenuFileVerify.Enabled = false;
+            this.MenuFileVerify.Name = "MenuFileVerify";
+            this.MenuFileVerify.Text = ".照合.";
+            this.MenuFileVerify.Click += new System.EventHandler(this.Event_MenuFileVerify_Click);
+            // 
             // MenuSetting
             // 
+            this.MenuSetting.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.MenuSettingComPar});
             this.MenuSetting.Name = "MenuSetting";
             this.MenuSetting.Text = ".設定.";
             // 
+            // MenuSettingComPar
+            // 
+            this.MenuSettingComPar.Name = "MenuSettingComPar";
+            this.MenuSettingComPar.Text = ".通信設定.";
+            this.MenuSettingComPar.Click += new System.EventHandler(this.Event_MenuSettingComPar_Click);
+            // 
             // MenuMode
             // 
+            this.MenuMode.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.MenuModeDirect,
+            this.MenuModeEngineer,
+            this.MenuModeExEngineer});
             this.MenuMode.Name = "MenuMode";
             this.MenuMode.Text = ".モード.";
+            // 
+            // MenuModeDirect
+            // 
+            this.MenuModeDirect.Enabled = false;
+            this.MenuModeDirect.Name = "MenuModeDirect";
+            this.MenuModeDirect.Text = ".ダイレクトモード.";
+            this.MenuModeDirect.Click += new System.EventHandler(this.Event_MenuModeDirect_Click);
+            // 
+            // MenuModeEngineer
+            // 
+            this.MenuModeEngineer.Name = "MenuModeEngineer";
+            this.MenuModeEngineer.Text = ".エンジニアモード.";
+            this.MenuModeEngineer.Click += new System.EventHandler(this.Event_MenuModeEngineer_Click);
+            // 
+            // MenuModeExEngineer
+            // 
+            this.MenuModeExEngineer.Name = "MenuModeExEngineer";
+            this.MenuModeExEngineer.Text = ".拡張エンジニアモード.";
+            this.MenuModeExEngineer.Click += new System.EventHandler(this.Event_MenuModeExEngineer_Click);
             // 
             // MenuHelp
             // 
@@ -156,6 +235,7 @@ namespace P26PZTool1
             this.labelCancel.Size = new System.Drawing.Size(100, 28);
             this.labelCancel.Text = ".キャンセル.";
             this.labelCancel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.labelCancel.Click += new System.EventHandler(this.Event_LabelCancel_Click);
             // 
             // MainForm
             // 
@@ -169,6 +249,7 @@ namespace P26PZTool1
             this.Name = "MainForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = ".MainForm.";
+            this.Shown += new System.EventHandler(this.Event_MainForm_Shown);
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
             this.toolStrip1.ResumeLayout(false);
@@ -182,8 +263,17 @@ namespace P26PZTool1
 
         private System.Windows.Forms.MenuStrip menuStrip1;
         internal System.Windows.Forms.ToolStripMenuItem MenuFile;
+        internal System.Windows.Forms.ToolStripMenuItem MenuFileBackup;
+        internal System.Windows.Forms.ToolStripMenuItem MenuFileLoad;
+        internal System.Windows.Forms.ToolStripMenuItem MenuFileSaveAs;
+        internal System.Windows.Forms.ToolStripMenuItem MenuFileRestore;
+        internal System.Windows.Forms.ToolStripMenuItem MenuFileVerify;
         internal System.Windows.Forms.ToolStripMenuItem MenuSetting;
+        internal System.Windows.Forms.ToolStripMenuItem MenuSettingComPar;
         internal System.Windows.Forms.ToolStripMenuItem MenuMode;
+        internal System.Windows.Forms.ToolStripMenuItem MenuModeDirect;
+        internal System.Windows.Forms.ToolStripMenuItem MenuModeEngineer;
+        internal System.Windows.Forms.ToolStripMenuItem MenuModeExEngineer;
         internal System.Windows.Forms.ToolStripMenuItem MenuHelp;
         internal System.Windows.Forms.ToolStrip toolStrip1;
         private System.Windows.Forms.ToolStripLabel LabelLORBEDEX;
