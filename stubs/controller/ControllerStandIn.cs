@@ -61,13 +61,13 @@ namespace Stubs.Controller
         public Action<string> Log { get; set; }
 
         /// <summary>
-        /// Loads the values file (default: values.txt beside this assembly), starts socat with the
-        /// program's end linked at portName (default: a fresh temporary folder) and starts
-        /// answering on the other end.
+        /// Loads the values file (default: values.txt in the application folder, which the test host
+        /// does not shadow-copy), starts socat with the program's end linked at portName (default: a
+        /// fresh temporary folder) and starts answering on the other end.
         /// </summary>
         public ControllerStandIn(string portName = null, string valuesFile = null)
         {
-            Load(valuesFile ?? Path.Combine(Path.GetDirectoryName(typeof(ControllerStandIn).Assembly.Location), "values.txt"));
+            Load(valuesFile ?? Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "values.txt"));
 
             m_LinkDir = Path.Combine(Path.GetTempPath(), "controller-standin-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(m_LinkDir);
