@@ -1,7 +1,11 @@
 using System;
 using System.Collections.Generic;
 
+#if P27PF900Tool1
+namespace P27PF900Tool1
+#else
 namespace P26PZTool1
+#endif
 {
     /// <summary>
     /// Logged readings held in a FIFO queue capped at logCount entries. The oldest entries are

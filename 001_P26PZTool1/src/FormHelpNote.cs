@@ -3,7 +3,12 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-namespace P26PZTool1 {
+#if P27PF900Tool1
+namespace P27PF900Tool1
+#else
+namespace P26PZTool1
+#endif
+{
     public class FormHelpNote : Form {
         private MainForm m_pMain;
         private IContainer components;

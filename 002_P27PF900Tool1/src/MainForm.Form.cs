@@ -63,6 +63,8 @@ namespace P27PF900Tool1
 		internal string m_strTrendFileName;
 		internal string[] m_strTrendId = new string[4];
 		internal string[] m_strTrendName = new string[4];
+		// トレンドデータ (PageGraphが描画する。トレンド処理が作るまではnull)
+		internal CTrendData m_TrendData;
 
 		// プロファイルの文字列
 		internal string m_strVerifySendDataMessage;
@@ -128,9 +130,9 @@ namespace P27PF900Tool1
 			InitializeComponent();
 			m_bCmdLineDEBUG = bCmdLineDEBUG;
 			// プロファイル・プロパティファイルの読込み
-			m_xmlCntProf.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, CntProfFileName));
 			m_strPropertyPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, PropertyFileName);
 			m_xmlProperty.Load(m_strPropertyPath);
+			m_xmlCntProf.Load(Path.Combine(Path.GetDirectoryName(m_strPropertyPath), LanguageProfileName()));
 			LoadHelpDictionary();
 			ReadProperty();
 			m_OriginalFont = new Font("メイリオ", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
@@ -141,6 +143,8 @@ namespace P27PF900Tool1
 			SetupTabPage();
 			m_ControllerData.InitControllerData();
 			SetString();
+			InitTrend();
+			InitLanguageMenu();
 			LabelMode.Text = m_strDirectMode;
 		}
 
@@ -230,6 +234,7 @@ namespace P27PF900Tool1
 		internal ToolStripLabel LabelLORBEDEX;
 		internal ToolStripLabel ModeLamp;
 		internal ToolStripLabel LabelMode;
+		internal ToolStripLabel LabelTrend;
 		internal TreeView treeViewMain;
 		internal TabControl tabControlMain;
 		internal Panel panelWait;
@@ -265,6 +270,7 @@ namespace P27PF900Tool1
 			this.LabelLORBEDEX = new ToolStripLabel();
 			this.ModeLamp = new ToolStripLabel();
 			this.LabelMode = new ToolStripLabel();
+			this.LabelTrend = new ToolStripLabel();
 			this.treeViewMain = new TreeView();
 			this.tabControlMain = new TabControl();
 			this.panelWait = new Panel();
@@ -298,6 +304,7 @@ namespace P27PF900Tool1
 			this.MenuSetting.Name = "MenuSetting";
 			this.MenuSettingComPar.Name = "MenuSettingComPar";
 			this.MenuSettingTrend.Name = "MenuSettingTrend";
+			this.MenuSettingTrend.Click += new EventHandler(this.EventMenuSettingTrend_Click);
 			this.MenuSettingLanguage.Name = "MenuSettingLanguage";
 			this.MenuMode.DropDownItems.AddRange(new ToolStripItem[] { this.MenuModeDirect, this.MenuModeFile, this.MenuModeTrendOn, this.MenuModeTrendOff, this.MenuModeEngineer });
 			this.MenuMode.Name = "MenuMode";
@@ -307,17 +314,23 @@ namespace P27PF900Tool1
 			this.MenuModeFile.Name = "MenuModeFile";
 			this.MenuModeFile.Click += new EventHandler(this.EventMenuModeFile_Click);
 			this.MenuModeTrendOn.Name = "MenuModeTrendOn";
+			this.MenuModeTrendOn.Click += new EventHandler(this.EventMenuModeTrendOn_Click);
+			this.MenuModeTrendOff.Checked = true;
 			this.MenuModeTrendOff.Name = "MenuModeTrendOff";
+			this.MenuModeTrendOff.Click += new EventHandler(this.EventMenuModeTrendOff_Click);
 			this.MenuModeEngineer.Name = "MenuModeEngineer";
+			this.MenuModeEngineer.Click += new EventHandler(this.EventMenuModeEngineer_Click);
 			this.MenuHelp.DropDownItems.AddRange(new ToolStripItem[] { this.MenuHelpAbout, this.MenuHelpNote });
 			this.MenuHelp.Name = "MenuHelp";
 			this.MenuHelpAbout.Name = "MenuHelpAbout";
+			this.MenuHelpAbout.Click += new EventHandler(this.EventMenuHelpAbout_Click);
 			this.MenuHelpNote.Name = "MenuHelpNote";
+			this.MenuHelpNote.Click += new EventHandler(this.EventMenuHelpNote_Click);
 			//
 			// toolStrip1
 			//
 			this.toolStrip1.ImageScalingSize = new Size(32, 32);
-			this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.LabelLORBEDEX, this.ModeLamp, this.LabelMode });
+			this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.LabelLORBEDEX, this.ModeLamp, this.LabelMode, this.LabelTrend });
 			this.toolStrip1.Name = "toolStrip1";
 			this.LabelLORBEDEX.Image = P27PF900Tool1.Properties.Resources.LORBEDEX_Logo_H32;
 			this.LabelLORBEDEX.Name = "LabelLORBEDEX";
@@ -325,6 +338,7 @@ namespace P27PF900Tool1
 			this.ModeLamp.Image = P27PF900Tool1.Properties.Resources.XM_ERR;
 			this.ModeLamp.Name = "ModeLamp";
 			this.LabelMode.Name = "LabelMode";
+			this.LabelTrend.Name = "LabelTrend";
 			//
 			// treeViewMain
 			//
