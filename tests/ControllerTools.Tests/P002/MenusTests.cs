@@ -170,6 +170,29 @@ namespace ControllerTools.Tests.P002
         }
 
         [Fact]
+        public void EngineerModeUnlocksAnEngineerItemWhoseSendReachesTheController()
+        {
+            PageE02 page = main.m_pageE02;
+            main.tabControlMain.SelectedTab = (TabPage)page.Parent;
+            ComboBox box = Field<ComboBox>(page, "comboBoxDK");
+            Assert.True(WaitFor(() => !main.panelWait.Visible && box.SelectedIndex == 0));
+            Assert.False(box.Enabled);
+
+            main.MenuModeEngineer.PerformClick();
+            Assert.True(main.MenuModeEngineer.Checked);
+            Assert.True(box.Enabled);
+            box.SelectedIndex = 1;
+            page.GetType().GetMethod("EventControlLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, new object[] { box, EventArgs.Empty });
+            Field<Button>(page, "buttonSend").PerformClick();
+            Assert.True(WaitFor(() => !main.panelWait.Visible));
+            Assert.Equal("1", standIn["DK"]);
+
+            main.MenuModeEngineer.PerformClick();
+            Assert.False(box.Enabled);
+            Assert.Empty(messages);
+        }
+
+        [Fact]
         public void TheLanguageChosenIsTheProfileOfTheNextStart()
         {
             string other = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ControllerProfileTest.xml");
