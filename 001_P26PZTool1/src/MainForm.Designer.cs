@@ -27,6 +27,7 @@ namespace P26PZTool1
             this.MenuFile = new System.Windows.Forms.ToolStripMenuItem();
             this.MenuSetting = new System.Windows.Forms.ToolStripMenuItem();
             this.MenuSettingComPar = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuSettingTrend = new System.Windows.Forms.ToolStripMenuItem();
             this.MenuMode = new System.Windows.Forms.ToolStripMenuItem();
             this.MenuModeEngineer = new System.Windows.Forms.ToolStripMenuItem();
             this.MenuModeExEngineer = new System.Windows.Forms.ToolStripMenuItem();
@@ -65,7 +66,8 @@ namespace P26PZTool1
             // MenuSetting
             // 
             this.MenuSetting.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.MenuSettingComPar});
+            this.MenuSettingComPar,
+            this.MenuSettingTrend});
             this.MenuSetting.Name = "MenuSetting";
             this.MenuSetting.Text = ".設定.";
             // 
@@ -74,6 +76,12 @@ namespace P26PZTool1
             this.MenuSettingComPar.Name = "MenuSettingComPar";
             this.MenuSettingComPar.Text = ".通信設定.";
             this.MenuSettingComPar.Click += new System.EventHandler(this.Event_MenuSettingComPar_Click);
+            // 
+            // MenuSettingTrend
+            // 
+            this.MenuSettingTrend.Name = "MenuSettingTrend";
+            this.MenuSettingTrend.Text = ".トレンド設定.";
+            this.MenuSettingTrend.Click += new System.EventHandler(this.Event_MenuSettingTrend_Click);
             // 
             // MenuMode
             // 
@@ -212,6 +220,7 @@ namespace P26PZTool1
         internal System.Windows.Forms.ToolStripMenuItem MenuFile;
         internal System.Windows.Forms.ToolStripMenuItem MenuSetting;
         internal System.Windows.Forms.ToolStripMenuItem MenuSettingComPar;
+        internal System.Windows.Forms.ToolStripMenuItem MenuSettingTrend;
         internal System.Windows.Forms.ToolStripMenuItem MenuMode;
         internal System.Windows.Forms.ToolStripMenuItem MenuModeEngineer;
         internal System.Windows.Forms.ToolStripMenuItem MenuModeExEngineer;

@@ -142,7 +142,7 @@ namespace P26PZTool1
                 m_strX0_1 = ((XmlElement)messageNode.SelectSingleNode("PU1")).GetAttribute(CCommon.XN_NAME);
 
                 XmlNode menuNode = m_xmlCntProf.SelectSingleNode("ControllerProfile/StringsRoot/Menu");
-                foreach (ToolStripMenuItem menu in new ToolStripMenuItem[] { MenuFile, MenuSetting, MenuSettingComPar, MenuMode, MenuHelp, MenuModeEngineer, MenuModeExEngineer })
+                foreach (ToolStripMenuItem menu in new ToolStripMenuItem[] { MenuFile, MenuSetting, MenuSettingComPar, MenuSettingTrend, MenuMode, MenuHelp, MenuModeEngineer, MenuModeExEngineer })
                 {
                     menu.Text = ((XmlElement)menuNode.SelectSingleNode(menu.Name)).GetAttribute(CCommon.XN_NAME);
                 }
@@ -386,25 +386,6 @@ namespace P26PZTool1
         // Filled by the backup/file mode issue.
 
         internal void SaveBackup(bool bFileMode)
-        {
-        }
-
-        #endregion
-
-        #region Trend
-        // The trend issue fills sampling, logging and the trend names.
-
-        /// <summary>
-        /// トレンドデータの器をプロパティの最大件数で作る（PageGraph が表示時に読む）
-        /// </summary>
-        private void InitTrend()
-        {
-            XmlNode node = m_xmlProperty.SelectSingleNode("PZProperty/TrendGraph/GraphDataMaxCount");
-            if (node != null) int.TryParse(node.InnerText, out m_iGraphDataMaxCount);
-            m_TrendData = new CTrendData(4, m_iGraphDataMaxCount);
-        }
-
-        internal void ChangeTrendOnOff(bool bTrend)
         {
         }
 
