@@ -20,7 +20,7 @@ namespace ControllerTools.Tests.P001
     /// </summary>
     public class TrendTests : IDisposable
     {
-        private readonly ControllerStandIn standIn = new ControllerStandIn();
+        private readonly ControllerStandIn standIn = new ControllerStandIn(null, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "values.txt"));
         private readonly List<string> messages = new List<string>();
         private readonly System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 50 };
         private readonly string folder = Path.Combine(Path.GetTempPath(), "trend-" + Guid.NewGuid().ToString("N"));
