@@ -49,6 +49,8 @@ namespace ControllerTools.Tests.P001
             };
             closer.Start();
             main = new MainForm();
+            // FormTrend's OK saves the property file: here, not the one beside the exe.
+            main.m_strPropertyPath = Path.Combine(folder, "PZProperty.xml");
             Assert.Equal(0, main.m_Com.Open(standIn.PortName, CCommon.ComSpeed.CSP_38400, CCommon.ComDataBit.CDB_8BIT,
                 CCommon.ComStopbit.CSB_ONE, CCommon.ComParity.CPR_NONE, 1, 300));
             main.m_iRetryCount = 0;
