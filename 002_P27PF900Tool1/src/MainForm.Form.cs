@@ -146,6 +146,7 @@ namespace P27PF900Tool1
 			InitTrend();
 			InitLanguageMenu();
 			LabelMode.Text = m_strDirectMode;
+			StartCommunication();
 		}
 
 		/// <summary>
