@@ -1,10 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
 using P26PZTool1;
+using Stubs.Controller;
 using Xunit;
 
 namespace ControllerTools.Tests.P001
@@ -17,7 +20,7 @@ namespace ControllerTools.Tests.P001
     public class HelpEngineerTests : IDisposable
     {
         private readonly List<string> messages = new List<string>();
-        private readonly Timer closer = new Timer { Interval = 100 };
+        private readonly System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 100 };
         private readonly MainForm main;
 
         public HelpEngineerTests()
@@ -63,7 +66,7 @@ namespace ControllerTools.Tests.P001
         /// <summary>Runs act on the first shown form of type T (a modal dialog waits for it).</summary>
         private static void WhenShown<T>(Action<T> act) where T : Form
         {
-            Timer t = new Timer { Interval = 50 };
+            System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 50 };
             t.Tick += (s, e) =>
             {
                 T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
@@ -74,10 +77,22 @@ namespace ControllerTools.Tests.P001
             t.Start();
         }
 
+        private static void WaitUntil(Func<bool> done)
+        {
+            Stopwatch watch = Stopwatch.StartNew();
+            while (!done())
+            {
+                Assert.True(watch.ElapsedMilliseconds < 5000, "timed out");
+                Application.DoEvents();
+                Thread.Sleep(5);
+            }
+        }
+
+        /// <summary>Selects the page's tab and waits until its receive is done.</summary>
         private void ShowPage(MyUserControl page)
         {
             main.tabControlMain.SelectedTab = (TabPage)page.Parent;
-            Application.DoEvents();
+            WaitUntil(() => !main.panelWait.Visible);
         }
 
         [Fact]
@@ -155,17 +170,32 @@ namespace ControllerTools.Tests.P001
         }
 
         [Fact]
-        public void ModeEngineerEnablesTheEngineerItemsOfTheShownPage()
+        public void ModeEngineerEnablesAnEngineerItemAndAWriteThroughItReachesTheController()
         {
-            ShowPage(main.m_pageE5);
-            ComboBox la = Field<ComboBox>(main.m_pageE5, "comboBoxLA");
-            main.MenuModeEngineer.PerformClick();
-            Assert.True(main.m_bEngneerMode);
-            Assert.True(main.MenuModeEngineer.Checked);
-            Assert.True(la.Enabled);
-            main.MenuModeEngineer.PerformClick();
-            Assert.False(main.MenuModeEngineer.Checked);
-            Assert.False(la.Enabled);
+            using (ControllerStandIn standIn = new ControllerStandIn())
+            {
+                Assert.Equal(0, main.m_Com.Open(standIn.PortName, CCommon.ComSpeed.CSP_38400, CCommon.ComDataBit.CDB_8BIT,
+                    CCommon.ComStopbit.CSB_ONE, CCommon.ComParity.CPR_NONE, 1, 300));
+                ShowPage(main.m_pageE5);
+                ComboBox la = Field<ComboBox>(main.m_pageE5, "comboBoxLA");
+                Assert.False(la.Enabled);
+                main.MenuModeEngineer.PerformClick();
+                Assert.True(main.MenuModeEngineer.Checked);
+                Assert.True(la.Enabled);
+
+                // The page asks first (the timer answers OK), writes LA and receives the page again.
+                int index = la.SelectedIndex == 1 ? 2 : 1;
+                la.SelectedIndex = index;
+                WaitUntil(() => !main.panelWait.Visible);
+                Assert.Equal(new[] { "LA" }, standIn.WrittenIds());
+                Assert.Equal(index.ToString(), standIn["LA"]);
+                Assert.Single(messages);
+
+                main.MenuModeEngineer.PerformClick();
+                Assert.False(main.m_bEngneerMode);
+                Assert.False(la.Enabled);
+                main.m_Com.Close();
+            }
         }
 
         [Fact]
