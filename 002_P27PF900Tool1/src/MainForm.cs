@@ -901,8 +901,8 @@ namespace P27PF900Tool1
                 //
                 if (m_bFileMode)
                 {
-                    // コントローラの値を用いて、その画面を再更新する
-                    m_MyUserControl.DispData();
+                    // コントローラの値を用いて、その画面を再更新する (画面の Load の後で。Mono は画面を表示する前に Selected を呼ぶ)
+                    BeginInvoke((MethodInvoker)m_MyUserControl.DispData);
                 }
                 else
                 {

@@ -212,13 +212,15 @@ namespace ControllerTools.Tests.P002
         [Fact]
         public void LoadShowsTheFileInFileModeAndDirectModeReceivesAgain()
         {
-            string file = f.BackupWith("RJ", "77", "KQ", "1");
+            string file = f.BackupWith("RJ", "77", "KQ", "1", "X1", "1");
             f.StandIn["RJ"] = "5";
             f.Load(file);
             Assert.True(f.Form.m_bFileMode);
             Assert.True(f.Form.MenuModeFile.Checked);
             Assert.Equal(f.Form.m_strFileMode, f.Form.LabelMode.Text);
             Assert.Equal(1, f.Form.m_iKQ);
+            // A page first shown in file mode shows the file once its lists are filled.
+            Assert.Equal(1, Get<ComboBox>(f.Show(f.Form.m_page12), "comboBoxX1").SelectedIndex);
             Page11 page = f.Show(f.Form.m_page11);
             Assert.Equal("77", Get<TextBox>(page, "textBoxRJ").Text);
             Assert.False(Get<Button>(page, "buttonRecv").Enabled);
