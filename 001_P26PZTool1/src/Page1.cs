@@ -782,7 +782,7 @@ namespace P26PZTool1
                             m_iPatternPrev = m_iPatternNow;
 
                             //パターンデータが受信済みで再受信でない場合はパターンデータの受信を省略する
-                            if (m_pMain.m_ControllerData.m_PatAsData[m_iPatternNow - 1].GetItem(0).ItemData != null)
+                            if (m_pMain.m_ControllerData.m_PatAsData[m_iPatternNow - 1].GetItem(0).ItemData != "")
                             {
                                 if (m_bReRecieve == false)
                                 {

@@ -106,6 +106,8 @@ namespace ControllerTools.Tests.P001
         {
             TextBox m1 = Find<TextBox>(main.m_page1, "textBoxM1");
             Assert.Equal(MyUserControl.ZeroSuppress(standIn["M1"]), m1.Text);
+            // The running pattern (ZA) is received with the monitor when none is held yet.
+            Assert.Equal(MyUserControl.ZeroSuppress(standIn["PN01SN01LE"]), main.m_ControllerData.m_PatLevelData[0].GetItem(0).ItemData);
 
             standIn["M1"] = "30.5";
             CheckBox repeat = Find<CheckBox>(main.m_page1, "checkBoxRepeat");
