@@ -340,7 +340,8 @@ namespace P26PZTool1
             }
             if (m_bFileMode)
             {
-                m_MyUserControl.DispData();
+                // 画面の Load（一覧の設定）の後で表示する。Mono は画面を表示する前に Selected を呼ぶ
+                BeginInvoke((MethodInvoker)m_MyUserControl.DispData);
             }
             else
             {

@@ -163,10 +163,11 @@ namespace ControllerTools.Tests.P001
         {
             string path = Path.Combine(dir, "c.p26");
             File.WriteAllText(path, "<PZBackupRoot><BackupData><Item Name=\"\" Id=\"P6\" Data=\"44.4\"/></BackupData><BackupCheckCode>C0DE</BackupCheckCode></PZBackupRoot>");
-            main.tabControlMain.SelectedTab = (TabPage)main.m_pageE16.Parent;
-            Application.DoEvents();
             Open(path);
             Assert.True(main.m_bFileMode);
+            // A page first shown in file mode shows the file's values.
+            main.tabControlMain.SelectedTab = (TabPage)main.m_pageE16.Parent;
+            Application.DoEvents();
             Assert.Equal("44.4", Field<TextBox>(main.m_pageE16, "textBoxP6").Text);
             Assert.False(Field<Button>(main.m_pageE16, "buttonRecv").Enabled);
             Assert.False(Field<Button>(main.m_page1, "buttonRecv").Enabled);
