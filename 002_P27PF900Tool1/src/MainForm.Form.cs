@@ -130,9 +130,9 @@ namespace P27PF900Tool1
 			InitializeComponent();
 			m_bCmdLineDEBUG = bCmdLineDEBUG;
 			// プロファイル・プロパティファイルの読込み
-			m_xmlCntProf.Load(Path.Combine(Application.StartupPath, CntProfFileName));
-			m_strPropertyPath = Path.Combine(Application.StartupPath, PropertyFileName);
+			m_strPropertyPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, PropertyFileName);
 			m_xmlProperty.Load(m_strPropertyPath);
+			m_xmlCntProf.Load(Path.Combine(Path.GetDirectoryName(m_strPropertyPath), LanguageProfileName()));
 			LoadHelpDictionary();
 			ReadProperty();
 			m_OriginalFont = new Font("メイリオ", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
@@ -143,6 +143,10 @@ namespace P27PF900Tool1
 			SetupTabPage();
 			m_ControllerData.InitControllerData();
 			SetString();
+			InitTrend();
+			InitLanguageMenu();
+			LabelMode.Text = m_strDirectMode;
+			StartCommunication();
 		}
 
 		/// <summary>
@@ -230,6 +234,8 @@ namespace P27PF900Tool1
 		internal ToolStrip toolStrip1;
 		internal ToolStripLabel LabelLORBEDEX;
 		internal ToolStripLabel ModeLamp;
+		internal ToolStripLabel LabelMode;
+		internal ToolStripLabel LabelTrend;
 		internal TreeView treeViewMain;
 		internal TabControl tabControlMain;
 		internal Panel panelWait;
@@ -264,6 +270,8 @@ namespace P27PF900Tool1
 			this.toolStrip1 = new ToolStrip();
 			this.LabelLORBEDEX = new ToolStripLabel();
 			this.ModeLamp = new ToolStripLabel();
+			this.LabelMode = new ToolStripLabel();
+			this.LabelTrend = new ToolStripLabel();
 			this.treeViewMain = new TreeView();
 			this.tabControlMain = new TabControl();
 			this.panelWait = new Panel();
@@ -282,38 +290,56 @@ namespace P27PF900Tool1
 			this.MenuFile.DropDownItems.AddRange(new ToolStripItem[] { this.MenuFileBackup, this.MenuFileLoad, this.MenuFileSaveAs, this.MenuFileRestore, this.MenuFileVerify, this.MenuFileExit });
 			this.MenuFile.Name = "MenuFile";
 			this.MenuFileBackup.Name = "MenuFileBackup";
+			this.MenuFileBackup.Click += new EventHandler(this.EventMenuFileBackup_Click);
 			this.MenuFileLoad.Name = "MenuFileLoad";
+			this.MenuFileLoad.Click += new EventHandler(this.EventMenuFileLoad_Click);
 			this.MenuFileSaveAs.Name = "MenuFileSaveAs";
+			this.MenuFileSaveAs.Click += new EventHandler(this.EventMenuFileSaveAs_Click);
 			this.MenuFileRestore.Name = "MenuFileRestore";
+			this.MenuFileRestore.Click += new EventHandler(this.EventMenuFileRestore_Click);
 			this.MenuFileVerify.Name = "MenuFileVerify";
+			this.MenuFileVerify.Click += new EventHandler(this.EventMenuFileVerify_Click);
 			this.MenuFileExit.Name = "MenuFileExit";
+			this.MenuFileExit.Click += new EventHandler(this.EventMenuFileExit_Click);
 			this.MenuSetting.DropDownItems.AddRange(new ToolStripItem[] { this.MenuSettingComPar, this.MenuSettingTrend, this.MenuSettingLanguage });
 			this.MenuSetting.Name = "MenuSetting";
 			this.MenuSettingComPar.Name = "MenuSettingComPar";
 			this.MenuSettingTrend.Name = "MenuSettingTrend";
+			this.MenuSettingTrend.Click += new EventHandler(this.EventMenuSettingTrend_Click);
 			this.MenuSettingLanguage.Name = "MenuSettingLanguage";
 			this.MenuMode.DropDownItems.AddRange(new ToolStripItem[] { this.MenuModeDirect, this.MenuModeFile, this.MenuModeTrendOn, this.MenuModeTrendOff, this.MenuModeEngineer });
 			this.MenuMode.Name = "MenuMode";
+			this.MenuModeDirect.Checked = true;
 			this.MenuModeDirect.Name = "MenuModeDirect";
+			this.MenuModeDirect.Click += new EventHandler(this.EventMenuModeDirect_Click);
 			this.MenuModeFile.Name = "MenuModeFile";
+			this.MenuModeFile.Click += new EventHandler(this.EventMenuModeFile_Click);
 			this.MenuModeTrendOn.Name = "MenuModeTrendOn";
+			this.MenuModeTrendOn.Click += new EventHandler(this.EventMenuModeTrendOn_Click);
+			this.MenuModeTrendOff.Checked = true;
 			this.MenuModeTrendOff.Name = "MenuModeTrendOff";
+			this.MenuModeTrendOff.Click += new EventHandler(this.EventMenuModeTrendOff_Click);
 			this.MenuModeEngineer.Name = "MenuModeEngineer";
+			this.MenuModeEngineer.Click += new EventHandler(this.EventMenuModeEngineer_Click);
 			this.MenuHelp.DropDownItems.AddRange(new ToolStripItem[] { this.MenuHelpAbout, this.MenuHelpNote });
 			this.MenuHelp.Name = "MenuHelp";
 			this.MenuHelpAbout.Name = "MenuHelpAbout";
+			this.MenuHelpAbout.Click += new EventHandler(this.EventMenuHelpAbout_Click);
 			this.MenuHelpNote.Name = "MenuHelpNote";
+			this.MenuHelpNote.Click += new EventHandler(this.EventMenuHelpNote_Click);
 			//
 			// toolStrip1
 			//
 			this.toolStrip1.ImageScalingSize = new Size(32, 32);
-			this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.LabelLORBEDEX, this.ModeLamp });
+			this.toolStrip1.Items.AddRange(new ToolStripItem[] { this.LabelLORBEDEX, this.ModeLamp, this.LabelMode, this.LabelTrend });
 			this.toolStrip1.Name = "toolStrip1";
 			this.LabelLORBEDEX.Image = P27PF900Tool1.Properties.Resources.LORBEDEX_Logo_H32;
 			this.LabelLORBEDEX.Name = "LabelLORBEDEX";
 			this.LabelLORBEDEX.Click += new EventHandler(this.EventToolbarLabelLORBEDEX_Click);
 			this.ModeLamp.Image = P27PF900Tool1.Properties.Resources.XM_ERR;
 			this.ModeLamp.Name = "ModeLamp";
+			this.LabelMode.Name = "LabelMode";
+			this.LabelTrend.Name = "LabelTrend";
 			//
 			// treeViewMain
 			//
