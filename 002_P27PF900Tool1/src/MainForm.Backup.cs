@@ -200,9 +200,14 @@ namespace P27PF900Tool1
 			m_bFileMode = bFile;
 			m_page01.ChangeDirectFileMode(bFile);
 			m_page02.ChangeDirectFileMode(bFile);
+			m_page03.ChangeDirectFileMode(bFile);
 			m_page04.ChangeDirectFileMode(bFile);
 			m_page05.ChangeDirectFileMode(bFile);
+			m_page06.ChangeDirectFileMode(bFile);
+			m_page07.ChangeDirectFileMode(bFile);
 			m_page08.ChangeDirectFileMode(bFile);
+			m_page09.ChangeDirectFileMode(bFile);
+			m_page10.ChangeDirectFileMode(bFile);
 			m_page11.ChangeDirectFileMode(bFile);
 			m_page12.ChangeDirectFileMode(bFile);
 			m_pageE01.ChangeDirectFileMode(bFile);
@@ -223,6 +228,7 @@ namespace P27PF900Tool1
 			m_pageEx02.ChangeDirectFileMode(bFile);
 			m_pageEx03.ChangeDirectFileMode(bFile);
 			m_pageE15.ChangeDirectFileMode(bFile);
+			m_pageGraph.ChangeDirectFileMode(bFile);
 			MenuModeFile.Checked = bFile;
 			MenuModeDirect.Checked = !bFile;
 			LabelMode.Text = bFile ? m_strFileMode : m_strDirectMode;

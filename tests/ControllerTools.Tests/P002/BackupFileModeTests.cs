@@ -226,6 +226,7 @@ namespace ControllerTools.Tests.P002
             Assert.False(Get<Button>(page, "buttonRecv").Enabled);
             Assert.False(Get<Button>(page, "buttonSend").Enabled);
             Assert.False(Get<Button>(f.Form.m_page02, "buttonSM").Enabled);
+            Assert.False(Get<Button>(f.Form.m_page06, "buttonSend").Enabled);
 
             f.Form.MenuModeDirect.PerformClick();
             f.WaitIdle();
