@@ -95,7 +95,6 @@ namespace P26PZTool1
         internal PageFree m_pageFree;
 
         internal MyUserControl m_MyUserControl;    // 選択中の画面
-        internal TabPage m_TabPage;
 
         #endregion
 
@@ -332,7 +331,6 @@ namespace P26PZTool1
         {
             if (e.TabPage == null) return;
             m_MyUserControl = (MyUserControl)e.TabPage.Controls[0];
-            m_TabPage = e.TabPage;
             TreeNode node = FindNode(treeViewMain.Nodes, e.TabPage);
             if (node != null && treeViewMain.SelectedNode != node)
             {
