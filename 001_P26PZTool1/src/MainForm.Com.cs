@@ -229,39 +229,13 @@ namespace P26PZTool1
             }
         }
 
-        // A closed port makes CLorbedexCom throw InvalidOperationException; it is reported as
-        // CME_OPENFAIL like any other communication error.
-        private CCommon.ComError ComPolling(string strId, ref string strRecv)
-        {
-            try
-            {
-                return m_Com.Polling(m_iAddress, strId, m_iRetryCount, ref strRecv);
-            }
-            catch (InvalidOperationException)
-            {
-                return CCommon.ComError.CME_OPENFAIL;
-            }
-        }
-
-        private CCommon.ComError ComSelecting(string strId, string strData)
-        {
-            try
-            {
-                return m_Com.Selecting(m_iAddress, strId, strData, m_iRetryCount);
-            }
-            catch (InvalidOperationException)
-            {
-                return CCommon.ComError.CME_OPENFAIL;
-            }
-        }
-
         /// <summary>
         /// Recv：成功なら ItemData・RecvData を更新、失敗なら ItemData を空にし、どちらもエラーコードを残す
         /// </summary>
         internal CCommon.ComError OneItemRecv(CComData.CItemData item)
         {
             string strRet = "";
-            CCommon.ComError err = ComPolling(item.ComId, ref strRet);
+            CCommon.ComError err = m_Com.Polling(m_iAddress, item.ComId, m_iRetryCount, ref strRet);
             if (err == CCommon.ComError.CME_NOERROR)
             {
                 item.ItemData = MyUserControl.ZeroSuppress(strRet);
@@ -284,7 +258,7 @@ namespace P26PZTool1
             {
                 return;
             }
-            ComSelecting(item.ComId, strSend);
+            m_Com.Selecting(m_iAddress, item.ComId, strSend, m_iRetryCount);
             Thread.Sleep(item.WriteWaitTime);
         }
 
@@ -300,10 +274,10 @@ namespace P26PZTool1
             }
             string strRet = "";
             toolStrip1.Items["LabelLORBEDEX"].Image = Properties.Resources.Communication;
-            ComSelecting(item.ComId, strSend);
+            m_Com.Selecting(m_iAddress, item.ComId, strSend, m_iRetryCount);
             // 連続送信すると上手く書込めない要素があるので100mS待つ
             Thread.Sleep(100);
-            CCommon.ComError err = ComPolling(item.ComId, ref strRet);
+            CCommon.ComError err = m_Com.Polling(m_iAddress, item.ComId, m_iRetryCount, ref strRet);
             if (err == CCommon.ComError.CME_NOERROR)
             {
                 strRet = MyUserControl.ZeroSuppress(strRet);
