@@ -127,12 +127,6 @@ namespace Stubs.Controller
             }
         }
 
-        /// <summary>Whether the model has the item (a poll gets data, not EOT).</summary>
-        public bool Has(string id)
-        {
-            lock (m_lock) return Lookup(id) != null;
-        }
-
         /// <summary>Marks an ID read-only (selects of that exact ID get NAK) or writable.</summary>
         public void SetReadOnly(string id, bool readOnly)
         {
@@ -147,11 +141,6 @@ namespace Stubs.Controller
         public string[] WrittenIds()
         {
             lock (m_lock) return m_Written.ToArray();
-        }
-
-        public void ClearWritten()
-        {
-            lock (m_lock) m_Written.Clear();
         }
 
         /// <summary>Stops answering, ends socat (which removes both links) and the reader thread.</summary>
