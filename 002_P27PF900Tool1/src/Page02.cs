@@ -511,7 +511,7 @@ namespace P27PF900Tool1
 									break;
 
 								case 40:
-									// Phase 40 re-reads the Page01 PG item before DispData,
+									// Phase 40 re-reads the Page01 SN item before DispData,
 									// because the graph drawn there uses it.
 									m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page01Data.GetItem((int)Page01.IdIndex.idSN));
 									DispData();
@@ -650,7 +650,7 @@ namespace P27PF900Tool1
 								break;
 
 							case 40:
-								// The single read ends here. Reception is stopped before PG is
+								// The single read ends here. Reception is stopped before SN is
 								// read and before the display is refreshed.
 								m_pMain.PageSendRecvStop();
 								m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page01Data.GetItem((int)Page01.IdIndex.idSN));

@@ -267,7 +267,7 @@ namespace P27PF900Tool1
                 pItemData.ComId = strId;
                 CCommon.ComError err;
                 // OneItemRecv fills pItemData.ItemData on success. The receive box is updated only
-                // when the result is CME_NONE, so a failed read keeps the previous value on
+                // when the result is CME_NOERROR, so a failed read keeps the previous value on
                 // screen.
                 err = m_pMain.OneItemRecv(pItemData);
                 if (err == CCommon.ComError.CME_NOERROR)
