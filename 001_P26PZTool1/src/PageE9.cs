@@ -331,10 +331,10 @@ namespace P26PZTool1
             {
                 if (m_iComPhase == 1)
                 {
-                    // Receive path: on the first callback, communication is stopped, then all
-                    // items are re-read and redrawn.
+                    // Receive path: on the first callback, communication is stopped, then RA is
+                    // re-read and the page redrawn.
                     m_pMain.PageSendRecvStop();
-                    // OneItemRecvだが、このページの全アイテムを取得する
+                    // このページの要素はブロックで受信済み。PageE16 と同じく Page2 の RA も読み直す
                     m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem((int)Page2.IdIndex.idRA));
                     DispData();
                 }
@@ -354,7 +354,7 @@ namespace P26PZTool1
                     case 2:
                         m_pMain.PageSendRecvStop();
                         VerifySendData(m_pMain.m_ControllerData.m_PageE9Data);
-                        // OneItemRecvだが、このページの全アイテムを取得する
+                        // このページの要素はブロックで受信済み。PageE16 と同じく Page2 の RA も読み直す
                         m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem((int)Page2.IdIndex.idRA));
                         DispData();
                         break;
