@@ -49,7 +49,8 @@ namespace P26PZTool1
 
             lock (m_lockCom)
             {
-
+                // SerialPort refuses a new PortName while open, so an open port is closed first.
+                if (m_ComPort.IsOpen == true) m_ComPort.Close();
                 m_ComPort.PortName = portname;
                 switch(speed){
                     case CCommon.ComSpeed.CSP_2400  : m_ComPort.BaudRate =  2400; break;
@@ -82,7 +83,6 @@ namespace P26PZTool1
                 m_ComPort.WriteTimeout = TimeOut;
 
                 SendDelayTime = iDelay;
-                if (m_ComPort.IsOpen == true) m_ComPort.Close();
 
                 try{
                     m_ComPort.Open();
