@@ -111,7 +111,6 @@ namespace P26PZTool1
         /// </summary>
         public CCommon.ComError Polling(int iAddress, string strId, int iRetry, ref string strRecv)
         {
-            if (!m_ComPort.IsOpen) return CCommon.ComError.CME_OPENFAIL;
             CCommon.ComError ret;
             int count;
 
@@ -275,7 +274,6 @@ namespace P26PZTool1
         public CCommon.ComError Selecting(int iAddress, string strId, string strData, int iRetry)
         {
             if (strData == "") return CCommon.ComError.CME_NODATA;
-            if (!m_ComPort.IsOpen) return CCommon.ComError.CME_OPENFAIL;
             CCommon.ComError ret;
             int count;
 
