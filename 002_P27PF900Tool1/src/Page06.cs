@@ -7,7 +7,8 @@ namespace P27PF900Tool1
 {
     /// <summary>
     /// PID memory groups PO1..PO8: the 17 item IDs of m_Page06Data, prefixed by the group in
-    /// m_PidGroupData. One group is shown, received and sent at a time.
+    /// m_PidGroupData. One group is shown, received and sent at a time. Page07's event groups take
+    /// the same screen over their own tables.
     /// </summary>
     public class Page06 : MyUserControl
     {
@@ -15,24 +16,41 @@ namespace P27PF900Tool1
         internal string m_strMessageWaitRecv02;
         internal string m_strMessageWaitSend01;
 
-        /// <summary> 表示中のPIDメモリグループNo(1～8) </summary>
+        /// <summary> 表示中のメモリグループNo(1～8) </summary>
         internal int m_iGroupNo = 1;
         private int m_iComPhase;
         private CCommon.FlgSendRecv m_FlgSendRecv;
+        private readonly string m_strPageName;
+        private readonly string m_strGroupId;
+        private readonly CComData m_ItemData;
+        private readonly CComData[] m_GroupData;
 
-        private Label labelPO;
-        private ComboBox comboBoxPO;
+        private Label labelGroup;
+        private ComboBox comboBoxGroup;
         private Label[] labelItem;
         private TextBox[] textBoxItem;
         private Button buttonSend;
         private Button buttonRecv;
 
         public Page06(MainForm pMain)
+            : this(pMain, "Page06", "PO", pMain.m_ControllerData.m_Page06Data, pMain.m_ControllerData.m_PidGroupData)
+        {
+        }
+
+        /// <summary>
+        /// strGroupId names the group prefix (PO, AN), its label and combo box; itemData holds the
+        /// page's item IDs, groupData one CComData per group.
+        /// </summary>
+        protected Page06(MainForm pMain, string strPageName, string strGroupId, CComData itemData, CComData[] groupData)
         {
             m_pMain = pMain;
+            m_strPageName = strPageName;
+            m_strGroupId = strGroupId;
+            m_ItemData = itemData;
+            m_GroupData = groupData;
             InitializeComponent();
             // 画面別通信データの要素IDはプロファイルから登録する
-            m_pMain.SetItemdataIteminfoByProfile(m_pMain.m_ControllerData.m_Page06Data, "Page06");
+            m_pMain.SetItemdataIteminfoByProfile(m_ItemData, m_strPageName);
         }
 
         private void EventLoad(object sender, EventArgs e)
@@ -42,36 +60,36 @@ namespace P27PF900Tool1
                 XmlNode node = m_pMain.m_xmlCntProf.SelectSingleNode("ControllerProfile/StringsRoot/GeneralMessage");
                 buttonSend.Text = ((XmlElement)node.SelectSingleNode("ButtonSend")).GetAttribute("Name");
                 buttonRecv.Text = ((XmlElement)node.SelectSingleNode("ButtonRecv")).GetAttribute("Name");
-                node = m_pMain.m_xmlCntProf.SelectSingleNode("ControllerProfile/StringsRoot/Page06");
-                labelPO.Text = ((XmlElement)node.SelectSingleNode("LabelPO")).GetAttribute("Name");
+                node = m_pMain.m_xmlCntProf.SelectSingleNode("ControllerProfile/StringsRoot/" + m_strPageName);
+                labelGroup.Text = ((XmlElement)node.SelectSingleNode("Label" + m_strGroupId)).GetAttribute("Name");
                 m_strMessageWaitRecv01 = ((XmlElement)node.SelectSingleNode("MessageWaitRecv01")).GetAttribute("Text");
                 m_strMessageWaitRecv02 = ((XmlElement)node.SelectSingleNode("MessageWaitRecv02")).GetAttribute("Text");
                 m_strMessageWaitSend01 = ((XmlElement)node.SelectSingleNode("MessageWaitSend01")).GetAttribute("Text");
             }
             catch (Exception ex)
             {
-                MessageBox.Show("error Page06.SetString() " + ex.Message);
+                MessageBox.Show("error " + m_strPageName + ".SetString() " + ex.Message);
             }
             // Item captions are the item names of the profile's dictionary.
             for (int i = 0; i < labelItem.Length; i++)
             {
-                labelItem[i].Text = m_pMain.m_ControllerData.m_Page06Data.GetItem(i).ItemName;
+                labelItem[i].Text = m_ItemData.GetItem(i).ItemName;
             }
             for (int i = 1; i <= 8; i++)
             {
-                comboBoxPO.Items.Add(i.ToString());
+                comboBoxGroup.Items.Add(i.ToString());
             }
         }
 
         internal override void DispData()
         {
-            CComData groupData = m_pMain.m_ControllerData.m_PidGroupData[m_iGroupNo - 1];
+            CComData groupData = m_GroupData[m_iGroupNo - 1];
             for (int i = 0; i < textBoxItem.Length; i++)
             {
                 SetDataToControl(groupData.GetItem(i), textBoxItem[i], 0, false);
             }
             // Setting the index the handler already holds starts no receive.
-            comboBoxPO.SelectedIndex = m_iGroupNo - 1;
+            comboBoxGroup.SelectedIndex = m_iGroupNo - 1;
             m_pMain.DispXM();
         }
 
@@ -85,14 +103,14 @@ namespace P27PF900Tool1
             m_FlgSendRecv = CCommon.FlgSendRecv.FLG_RECV;
             m_iComPhase = 0;
             m_pMain.m_iProgress = 0;
-            m_pMain.m_ComData = m_pMain.m_ControllerData.m_PidGroupData[m_iGroupNo - 1];
+            m_pMain.m_ComData = m_GroupData[m_iGroupNo - 1];
             m_pMain.PageReceiveStart(true, m_strMessageWaitRecv01, m_pMain.m_ComData.GetItemCount(), true);
         }
 
         private void EventButtonSend_Click(object sender, EventArgs e)
         {
             m_iComPhase = 0;
-            CComData groupData = m_pMain.m_ControllerData.m_PidGroupData[m_iGroupNo - 1];
+            CComData groupData = m_GroupData[m_iGroupNo - 1];
             groupData.CopyItemDataToSendData();
             m_FlgSendRecv = CCommon.FlgSendRecv.FLG_SEND;
             m_pMain.m_ComData = groupData;
@@ -118,16 +136,16 @@ namespace P27PF900Tool1
                 m_pMain.PageSendRecvStop();
                 if (m_FlgSendRecv == CCommon.FlgSendRecv.FLG_SEND)
                 {
-                    VerifySendData(m_pMain.m_ControllerData.m_PidGroupData[m_iGroupNo - 1]);
+                    VerifySendData(m_GroupData[m_iGroupNo - 1]);
                 }
                 m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem(0));
                 DispData();
             }
         }
 
-        private void EventComboBoxPO_SelectedIndexChanged(object sender, EventArgs e)
+        private void EventComboBoxGroup_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int iNew = comboBoxPO.SelectedIndex + 1;
+            int iNew = comboBoxGroup.SelectedIndex + 1;
             if (iNew != m_iGroupNo)
             {
                 m_iGroupNo = iNew;
@@ -145,12 +163,12 @@ namespace P27PF900Tool1
         private void EventControlLeave(object sender, EventArgs e)
         {
             int i = Array.IndexOf(textBoxItem, sender);
-            EndEditTextBox(textBoxItem[i], m_pMain.m_ControllerData.m_PidGroupData[m_iGroupNo - 1], i, false);
+            EndEditTextBox(textBoxItem[i], m_GroupData[m_iGroupNo - 1], i, false);
         }
 
         private void EventLabelClick(object sender, EventArgs e)
         {
-            m_pMain.DispHelpNote(m_pMain.m_ControllerData.m_Page06Data.GetId(Array.IndexOf(labelItem, sender)));
+            m_pMain.DispHelpNote(m_ItemData.GetId(Array.IndexOf(labelItem, sender)));
         }
 
         internal void ChangeDirectFileMode(bool bFile)
@@ -161,23 +179,23 @@ namespace P27PF900Tool1
 
         private void InitializeComponent()
         {
-            int iCount = m_pMain.m_ControllerData.m_Page06Data.GetItemCount();
+            int iCount = m_ItemData.GetItemCount();
             this.SuspendLayout();
             this.Font = new System.Drawing.Font("メイリオ", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.labelPO = new Label();
-            this.labelPO.BorderStyle = BorderStyle.Fixed3D;
-            this.labelPO.Location = new Point(16, 16);
-            this.labelPO.Name = "labelPO";
-            this.labelPO.Size = new Size(240, 28);
-            this.labelPO.TextAlign = ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.labelPO);
-            this.comboBoxPO = new ComboBox();
-            this.comboBoxPO.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.comboBoxPO.Location = new Point(264, 16);
-            this.comboBoxPO.Name = "comboBoxPO";
-            this.comboBoxPO.Size = new Size(64, 28);
-            this.comboBoxPO.SelectedIndexChanged += new EventHandler(this.EventComboBoxPO_SelectedIndexChanged);
-            this.Controls.Add(this.comboBoxPO);
+            this.labelGroup = new Label();
+            this.labelGroup.BorderStyle = BorderStyle.Fixed3D;
+            this.labelGroup.Location = new Point(16, 16);
+            this.labelGroup.Name = "label" + m_strGroupId;
+            this.labelGroup.Size = new Size(240, 28);
+            this.labelGroup.TextAlign = ContentAlignment.MiddleCenter;
+            this.Controls.Add(this.labelGroup);
+            this.comboBoxGroup = new ComboBox();
+            this.comboBoxGroup.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.comboBoxGroup.Location = new Point(264, 16);
+            this.comboBoxGroup.Name = "comboBox" + m_strGroupId;
+            this.comboBoxGroup.Size = new Size(64, 28);
+            this.comboBoxGroup.SelectedIndexChanged += new EventHandler(this.EventComboBoxGroup_SelectedIndexChanged);
+            this.Controls.Add(this.comboBoxGroup);
             // The items in two columns, the first one the longer.
             this.labelItem = new Label[iCount];
             this.textBoxItem = new TextBox[iCount];
@@ -220,7 +238,7 @@ namespace P27PF900Tool1
             this.Controls.Add(this.buttonRecv);
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 20F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.Name = "Page06";
+            this.Name = m_strPageName;
             this.Size = new System.Drawing.Size(804, 632);
             this.Load += new EventHandler(this.EventLoad);
             this.ResumeLayout(false);

@@ -82,7 +82,10 @@ namespace ControllerTools.Tests.P002
 
         private static T Get<T>(object page, string name)
         {
-            return (T)page.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(page);
+            // Page07's controls are fields of Page06, its base.
+            Type type = page.GetType();
+            while (type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic) == null) type = type.BaseType;
+            return (T)type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(page);
         }
 
         /// <summary>Types a value into a control and leaves it, as the user does.</summary>
@@ -108,7 +111,7 @@ namespace ControllerTools.Tests.P002
         {
             f.StandIn["PO2I1"] = "120";
             Page06 page06 = f.Show(f.Form.m_page06);
-            Get<ComboBox>(page06, "comboBoxPO").SelectedIndex = 1;
+            Get<ComboBox>(page06, "comboBoxGroup").SelectedIndex = 1;
             f.WaitIdle();
             TextBox[] items = Get<TextBox[]>(page06, "textBoxItem");
             Assert.Equal("120", items[1].Text);
@@ -118,7 +121,7 @@ namespace ControllerTools.Tests.P002
 
             f.StandIn["AN3EB"] = "4";
             Page07 page07 = f.Show(f.Form.m_page07);
-            Get<ComboBox>(page07, "comboBoxAN").SelectedIndex = 2;
+            Get<ComboBox>(page07, "comboBoxGroup").SelectedIndex = 2;
             f.WaitIdle();
             items = Get<TextBox[]>(page07, "textBoxItem");
             Assert.Equal("4", items[1].Text);
