@@ -29,7 +29,13 @@ namespace P26PZTool1
                 // ポート名が無ければ開かない（通信設定で選ぶ）
                 if (formComPar.PortName != "")
                 {
-                    m_Com.Open(formComPar.PortName, formComPar.eSpeed, formComPar.eDataBit, formComPar.eStopBit, formComPar.eParity, formComPar.iDelay, formComPar.iTimeOut);
+                    // 開けたら通信設定と同じく X0（時間単位）を取得する。解析できない値は 0
+                    string strX0 = "";
+                    if (m_Com.Open(formComPar.PortName, formComPar.eSpeed, formComPar.eDataBit, formComPar.eStopBit, formComPar.eParity, formComPar.iDelay, formComPar.iTimeOut) == 0
+                        && m_Com.Polling(m_iAddress, "X0", 3, ref strX0) == CCommon.ComError.CME_NOERROR)
+                    {
+                        int.TryParse(strX0, out m_iX0);
+                    }
                 }
             }
             Thread comThread = new Thread(ComThread);

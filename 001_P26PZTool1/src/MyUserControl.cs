@@ -315,7 +315,7 @@ namespace P26PZTool1
 			if (ctrl.GetType() == typeof(ComboBox))
 			{
 				int.TryParse(item.ItemData, out iItem);
-				if(0 <= iItem && iItem <= ((ComboBox)ctrl).Items.Count)
+				if(0 <= iItem + indexBias && iItem + indexBias < ((ComboBox)ctrl).Items.Count)
 				{
 					((ComboBox)ctrl).SelectedIndex = iItem + indexBias;
 				}

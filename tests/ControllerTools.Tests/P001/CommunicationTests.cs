@@ -171,6 +171,17 @@ namespace ControllerTools.Tests.P001
         }
 
         [Fact]
+        public void ACodeOutsideTheListShowsNoSelection()
+        {
+            SelectPage(main.m_page7);
+            ComboBox g7 = Find<ComboBox>(main.m_page7, "comboBoxG7");
+            standIn["G7"] = g7.Items.Count.ToString();
+            Transfer(Find<Button>(main.m_page7, "buttonRecv").PerformClick);
+            Assert.Equal(-1, g7.SelectedIndex);
+            Assert.Empty(messages);
+        }
+
+        [Fact]
         public void EotTimeoutAndAClosedPortGiveTheErrorsPageFreeChecks()
         {
             SelectPage(main.m_pageFree);

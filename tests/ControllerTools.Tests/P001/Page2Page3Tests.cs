@@ -55,6 +55,8 @@ namespace ControllerTools.Tests.P001
             };
             closer.Start();
             controller["ZA"] = "2";
+            // The start learns the time unit from X0, as the communication settings do.
+            controller["X0"] = "1";
             main = new MainForm();
             main.Show();
         }
@@ -204,6 +206,7 @@ namespace ControllerTools.Tests.P001
         {
             controller["PN02EG"] = "3";
             Select("Page1");
+            Assert.EndsWith("(" + Text("GeneralMessage/PU1", "Name") + ")", Find<TextBox>("textBoxTotalTime").Text);
             Select("Page3");
             Bitmap inside = (Bitmap)Find<PictureBox>("pictureBoxStep3").Image;
             Bitmap after = (Bitmap)Find<PictureBox>("pictureBoxStep4").Image;
