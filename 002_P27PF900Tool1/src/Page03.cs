@@ -244,7 +244,7 @@ namespace P27PF900Tool1
             {
                 labelSeg[i].Text = (m_iDispSegNo + i).ToString();
                 SetDataToControl(m_pMain.m_ControllerData.m_PatLevelData[p].GetItem(m_iDispSegNo - 1 + i), textBoxLE[i], 0, false);
-                SetDataToControl(m_pMain.m_ControllerData.m_PatTimeData[p].GetItem(m_iDispSegNo - 1 + i), textBoxTM[i], 0, false);
+                SetTimeDataToControl(m_pMain.m_ControllerData.m_PatTimeData[p].GetItem(m_iDispSegNo - 1 + i), textBoxTM[i], false);
             }
             int iEndSegNo;
             int.TryParse(m_pMain.m_ControllerData.m_PatOtherData[p].GetItem((int)IdIndex.idZH).ItemData, out iEndSegNo);

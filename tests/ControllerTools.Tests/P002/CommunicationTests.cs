@@ -60,6 +60,11 @@ namespace ControllerTools.Tests.P002
             typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
         }
 
+        private string Text(string path)
+        {
+            return ((XmlElement)m_Main.m_xmlCntProf.SelectSingleNode("ControllerProfile/StringsRoot/" + path)).GetAttribute("Text");
+        }
+
         private void Show(int tag)
         {
             m_Main.tabControlMain.SelectedTab = m_Main.tabControlMain.TabPages.Cast<TabPage>().Single(p => (int)p.Tag == tag);
@@ -85,9 +90,13 @@ namespace ControllerTools.Tests.P002
             ComboBox g1 = Find<ComboBox>(m_Main.m_page02, "comboBoxG1");
             Assert.Equal(0, g1.SelectedIndex);
             g1.SelectedIndex = 1;
-            Assert.Equal(new[] { "MessageG101" }, m_Answerer.Messages);
             Assert.Equal("1", m_StandIn["G1"]);
             Assert.Equal("1", m_Main.m_ControllerData.m_Page02Data.GetItem((int)Page02.IdIndex.idG1).RecvData);
+            // The pattern pick (index 2 = pattern 3) is written after its confirmation.
+            Find<ComboBox>(m_Main.m_page02, "comboBoxPS").SelectedIndex = 2;
+            Assert.True(Idle(), "receive of the picked pattern");
+            Assert.Equal("3", m_StandIn["PS"]);
+            Assert.Equal(new[] { Text("Page02/MessageG101"), Text("Page02/MessagePS02") }, m_Answerer.Messages);
         }
 
         [Fact]
@@ -212,7 +221,7 @@ namespace ControllerTools.Tests.P002
         {
             m_StandIn.Silent = true;
             Assert.False(ConnectThroughSettings());
-            Assert.Equal(new[] { "通信ポートを開けません。" }, m_Answerer.Messages);
+            Assert.Equal(new[] { Text("FormComPar/Message01") }, m_Answerer.Messages);
             Assert.False(m_Main.m_Com.IsOpen);
         }
     }

@@ -93,7 +93,7 @@ namespace ControllerTools.Tests.P002
                 Assert.True(form.m_ControllerData.m_PatTimeData[0].GetItem(15).TimeData);
                 Assert.Equal("PN16ZH", form.m_ControllerData.m_PatOtherData[15].GetItem((int)Page03.IdIndex.idZH).ComId);
                 Assert.Equal("PO8OY", form.m_ControllerData.m_PidGroupData[7].GetItem(16).ComId);
-                Assert.False(form.m_ControllerData.m_Page01Data.GetItem(0).Writable);
+                Assert.False(form.m_ControllerData.m_Page01Data.GetItem((int)Page01.IdIndex.idSN).Writable);
             });
             Assert.Empty(messages);
         }

@@ -183,6 +183,8 @@ namespace ControllerTools.Tests.P002
             Click(page, "buttonSend");
             Assert.Equal("75", f.StandIn["PN02SN03LE"]);
             Assert.Equal("02.15", f.StandIn["PN02SN03TM"]);
+            // The time read back is shown as m:ss, as typed.
+            Assert.Equal("2:15", Get<TextBox[]>(page, "textBoxTM")[2].Text);
             Assert.Equal("NEW", f.StandIn["PN02GN"]);
             Assert.Empty(f.Answerer.Messages);
         }
