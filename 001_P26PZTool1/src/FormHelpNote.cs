@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
+using System.Xml;
 
 #if P27PF900Tool1
 namespace P27PF900Tool1
@@ -19,6 +20,32 @@ namespace P26PZTool1
         public FormHelpNote(MainForm pMain) {
             InitializeComponent();
             m_pMain = pMain;
+        }
+
+        /// <summary>
+        /// Shows one item's name, help text and symbol in pMain's one help window, which is opened
+        /// on the first call and brought forward on later ones. An id not in the dictionary, such
+        /// as the empty id of a label with no item, shows an empty note.
+        /// </summary>
+        internal static void ShowItem(MainForm pMain, string strId) {
+            if (pMain.m_FormHelpNote == null) {
+                pMain.m_FormHelpNote = new FormHelpNote(pMain);
+                try {
+                    XmlNode node = pMain.m_xmlCntProf.SelectSingleNode("ControllerProfile/StringsRoot/FormHelpNote/FormTitle");
+                    pMain.m_FormHelpNote.Text = ((XmlElement)node).GetAttribute("Name");
+                }
+                catch (Exception ex) {
+                    MessageBox.Show("Error MainForm.DispHelpNote() " + ex.Message);
+                }
+                pMain.m_FormHelpNote.Show(pMain);
+            }
+            CItemInfo itemInfo;
+            if (!pMain.m_HelpDictionary.TryGetValue(strId, out itemInfo)) {
+                itemInfo = new CItemInfo();
+            }
+            pMain.m_FormHelpNote.textBoxHelpNote.Text = itemInfo.m_Name + Environment.NewLine + itemInfo.m_HelpText;
+            pMain.m_FormHelpNote.textBoxSymbol.Text = itemInfo.m_Symbol;
+            pMain.m_FormHelpNote.Activate();
         }
 
         /// <summary>

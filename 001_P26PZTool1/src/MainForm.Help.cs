@@ -6,35 +6,10 @@ namespace P26PZTool1
 {
     public partial class MainForm
     {
-        /// <summary>
-        /// Shows one item's name, help text and symbol in the one help window, which is opened on
-        /// the first call and brought forward on later ones. An id not in the dictionary, such as
-        /// the empty id of a label with no item, shows an empty note.
-        /// </summary>
+        // 項目の説明を一つの説明の窓に出す (FormHelpNote.ShowItem)
         internal void DispHelpNote(string strId)
         {
-            if (m_FormHelpNote == null)
-            {
-                m_FormHelpNote = new FormHelpNote(this);
-                try
-                {
-                    XmlNode node = m_xmlCntProf.SelectSingleNode("ControllerProfile/StringsRoot/FormHelpNote/FormTitle");
-                    m_FormHelpNote.Text = ((XmlElement)node).GetAttribute("Name");
-                }
-                catch (Exception ex)
-                {
-                    MessageBox.Show("Error MainForm.DispHelpNote() " + ex.Message);
-                }
-                m_FormHelpNote.Show(this);
-            }
-            CItemInfo itemInfo;
-            if (!m_HelpDictionary.TryGetValue(strId, out itemInfo))
-            {
-                itemInfo = new CItemInfo();
-            }
-            m_FormHelpNote.textBoxHelpNote.Text = itemInfo.m_Name + Environment.NewLine + itemInfo.m_HelpText;
-            m_FormHelpNote.textBoxSymbol.Text = itemInfo.m_Symbol;
-            m_FormHelpNote.Activate();
+            FormHelpNote.ShowItem(this, strId);
         }
 
         /// <summary>
