@@ -8,7 +8,7 @@ namespace P27PF900Tool1
     /// <summary>
     /// PID memory groups PO1..PO8: the 17 item IDs of m_Page06Data, prefixed by the group in
     /// m_PidGroupData. One group is shown, received and sent at a time. Page07's event groups take
-    /// the same screen over their own tables.
+    /// the same screen over their own tables, and Page10 over its one table without a group choice.
     /// </summary>
     public class Page06 : MyUserControl
     {
@@ -38,8 +38,8 @@ namespace P27PF900Tool1
         }
 
         /// <summary>
-        /// strGroupId names the group prefix (PO, AN), its label and combo box; itemData holds the
-        /// page's item IDs, groupData one CComData per group.
+        /// strGroupId names the group prefix (PO, AN), its label and combo box (null: one group and
+        /// no choice); itemData holds the page's item IDs, groupData one CComData per group.
         /// </summary>
         protected Page06(MainForm pMain, string strPageName, string strGroupId, CComData itemData, CComData[] groupData)
         {
@@ -61,7 +61,10 @@ namespace P27PF900Tool1
                 buttonSend.Text = ((XmlElement)node.SelectSingleNode("ButtonSend")).GetAttribute("Name");
                 buttonRecv.Text = ((XmlElement)node.SelectSingleNode("ButtonRecv")).GetAttribute("Name");
                 node = m_pMain.m_xmlCntProf.SelectSingleNode("ControllerProfile/StringsRoot/" + m_strPageName);
-                labelGroup.Text = ((XmlElement)node.SelectSingleNode("Label" + m_strGroupId)).GetAttribute("Name");
+                if (m_strGroupId != null)
+                {
+                    labelGroup.Text = ((XmlElement)node.SelectSingleNode("Label" + m_strGroupId)).GetAttribute("Name");
+                }
                 m_strMessageWaitRecv01 = ((XmlElement)node.SelectSingleNode("MessageWaitRecv01")).GetAttribute("Text");
                 m_strMessageWaitRecv02 = ((XmlElement)node.SelectSingleNode("MessageWaitRecv02")).GetAttribute("Text");
                 m_strMessageWaitSend01 = ((XmlElement)node.SelectSingleNode("MessageWaitSend01")).GetAttribute("Text");
@@ -75,9 +78,12 @@ namespace P27PF900Tool1
             {
                 labelItem[i].Text = m_ItemData.GetItem(i).ItemName;
             }
-            for (int i = 1; i <= 8; i++)
+            if (m_strGroupId != null)
             {
-                comboBoxGroup.Items.Add(i.ToString());
+                for (int i = 1; i <= 8; i++)
+                {
+                    comboBoxGroup.Items.Add(i.ToString());
+                }
             }
         }
 
@@ -89,7 +95,10 @@ namespace P27PF900Tool1
                 SetDataToControl(groupData.GetItem(i), textBoxItem[i], 0, false);
             }
             // Setting the index the handler already holds starts no receive.
-            comboBoxGroup.SelectedIndex = m_iGroupNo - 1;
+            if (m_strGroupId != null)
+            {
+                comboBoxGroup.SelectedIndex = m_iGroupNo - 1;
+            }
             m_pMain.DispXM();
         }
 
@@ -182,20 +191,26 @@ namespace P27PF900Tool1
             int iCount = m_ItemData.GetItemCount();
             this.SuspendLayout();
             this.Font = new System.Drawing.Font("メイリオ", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.labelGroup = new Label();
-            this.labelGroup.BorderStyle = BorderStyle.Fixed3D;
-            this.labelGroup.Location = new Point(16, 16);
-            this.labelGroup.Name = "label" + m_strGroupId;
-            this.labelGroup.Size = new Size(240, 28);
-            this.labelGroup.TextAlign = ContentAlignment.MiddleCenter;
-            this.Controls.Add(this.labelGroup);
-            this.comboBoxGroup = new ComboBox();
-            this.comboBoxGroup.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.comboBoxGroup.Location = new Point(264, 16);
-            this.comboBoxGroup.Name = "comboBox" + m_strGroupId;
-            this.comboBoxGroup.Size = new Size(64, 28);
-            this.comboBoxGroup.SelectedIndexChanged += new EventHandler(this.EventComboBoxGroup_SelectedIndexChanged);
-            this.Controls.Add(this.comboBoxGroup);
+            // The group's label and choice above the items; without groups the items start at the top.
+            int iTop = 16;
+            if (m_strGroupId != null)
+            {
+                iTop = 64;
+                this.labelGroup = new Label();
+                this.labelGroup.BorderStyle = BorderStyle.Fixed3D;
+                this.labelGroup.Location = new Point(16, 16);
+                this.labelGroup.Name = "label" + m_strGroupId;
+                this.labelGroup.Size = new Size(240, 28);
+                this.labelGroup.TextAlign = ContentAlignment.MiddleCenter;
+                this.Controls.Add(this.labelGroup);
+                this.comboBoxGroup = new ComboBox();
+                this.comboBoxGroup.DropDownStyle = ComboBoxStyle.DropDownList;
+                this.comboBoxGroup.Location = new Point(264, 16);
+                this.comboBoxGroup.Name = "comboBox" + m_strGroupId;
+                this.comboBoxGroup.Size = new Size(64, 28);
+                this.comboBoxGroup.SelectedIndexChanged += new EventHandler(this.EventComboBoxGroup_SelectedIndexChanged);
+                this.Controls.Add(this.comboBoxGroup);
+            }
             // The items in two columns, the first one the longer.
             this.labelItem = new Label[iCount];
             this.textBoxItem = new TextBox[iCount];
@@ -203,7 +218,7 @@ namespace P27PF900Tool1
             for (int i = 0; i < iCount; i++)
             {
                 int x = (i < iRows) ? 16 : 408;
-                int y = 64 + (i % iRows) * 36;
+                int y = iTop + (i % iRows) * 36;
                 this.labelItem[i] = new Label();
                 this.labelItem[i].BorderStyle = BorderStyle.Fixed3D;
                 this.labelItem[i].Location = new Point(x, y);
