@@ -524,14 +524,14 @@ namespace P26PZTool1
             // 端末側設定値に戻す
             else
             {
-                // If RecvData does not parse, iIndex becomes 0, so the first list entry is
-                // selected.
+                // Code n stands at list position n + 1, as DispData shows it; if RecvData does
+                // not parse, iIndex becomes 0 and position 1 (code 0) is selected.
                 int.TryParse(cItemData.RecvData, out iIndex);
 
                 // The handler is detached so that restoring the selection does not reopen the
                 // confirm dialog.
                 comboBoxLV.SelectedIndexChanged -= new System.EventHandler(EventComboBoxLV_SelectedIndexChanged);
-                comboBoxLV.SelectedIndex = iIndex;
+                comboBoxLV.SelectedIndex = iIndex + 1;
                 comboBoxLV.SelectedIndexChanged += new System.EventHandler(EventComboBoxLV_SelectedIndexChanged);        
             }
 

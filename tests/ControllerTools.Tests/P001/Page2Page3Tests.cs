@@ -14,7 +14,7 @@ using Xunit;
 namespace ControllerTools.Tests.P001
 {
     /// <summary>
-    /// 001's operation page (Page2) and pattern editor (Page3) in the main window as Program builds
+    /// 001's operation page (Page2), pattern editor (Page3) and level PID page (Page5) in the main window as Program builds
     /// it, talking to the controller stand-in on a pty (the property file's port points at it).
     /// Every other window is closed by a timer and its text kept; FormPatCopy gets its pattern
     /// number chosen and OK pressed.
@@ -181,6 +181,20 @@ namespace ControllerTools.Tests.P001
             Assert.Equal("4", controller["PN05EG"]);
             Assert.Equal("70", Find<TextBox>("textBoxLE2").Text);
             Assert.Empty(messages);
+        }
+
+        [Fact]
+        public void LevelModeCancelShowsTheControllersValueAgain()
+        {
+            controller["LV"] = "2";
+            Select("Page5");
+            ComboBox lv = Find<ComboBox>("comboBoxLV");
+            Assert.Equal("2", lv.Text);
+            // The closer closes the confirmation, which answers it as Cancel does.
+            lv.SelectedIndex = lv.Items.IndexOf("5");
+            Assert.Equal(new[] { Text("GeneralMessage/SendOneItemMessage01", "Text") }, messages);
+            Assert.Equal("2", lv.Text);
+            Assert.Equal("2", controller["LV"]);
         }
 
         [Fact]
