@@ -196,7 +196,7 @@ namespace P26PZTool1
                 if ((c == CCommon.BYTE_EOT) && (count == 1)) return CCommon.ComError.CME_RECVEOT;
             }
             m_iRecvCount = count;
-            if (CheckBCC(m_byteRecvBuffer, count) == false) ret = CCommon.ComError.CME_BCCERROR;
+            if ((ret == CCommon.ComError.CME_NOERROR) && (CheckBCC(m_byteRecvBuffer, count) == false)) ret = CCommon.ComError.CME_BCCERROR;
             return ret;
         }
 
