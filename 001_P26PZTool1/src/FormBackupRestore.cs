@@ -158,11 +158,11 @@ namespace P26PZTool1
 					    labelMessage.Text = ((XmlElement)xmlN).GetAttribute("Text");
 					    progressBar1.Visible = false;
 					    AllVerify(false);
-
-					    // Runs only when the read finished. After a cancel, the send buffers are
-					    // not copied back into the item data.
-					    AllSendToItemData();
 				    }
+
+				    // Runs whether the read finished or was cancelled, so the send buffers are
+				    // always copied back into the item data.
+				    AllSendToItemData();
 				    break;
 			    }
 
