@@ -316,17 +316,17 @@ namespace P26PZTool1
 			    xmlNode = xmlProperty.SelectSingleNode("SaveFolder");
 			    xmlNode.InnerText = textBoxLogFolder.Text.Trim();
 
-			    m_pMain.m_strTrendFileName = textBoxLogFileName.Text.Trim();
-			    xmlNode = xmlProperty.SelectSingleNode("FixFileName");
-			    xmlNode.InnerText = textBoxLogFileName.Text.Trim();
 			    char[] invalidChar = Path.GetInvalidFileNameChars();
-				if(xmlNode.InnerText.IndexOfAny(invalidChar) >= 0)
+				if(textBoxLogFileName.Text.Trim().IndexOfAny(invalidChar) >= 0)
 				{
 					xmlNode = m_pMain.m_xmlCntProf.SelectSingleNode("ControllerProfile/StringsRoot/FormTrend/Message03");
 			    	string strText = ((XmlElement)xmlNode).GetAttribute("Text");
 			    	MessageBox.Show(this.labelLogFileName.Text + " : " + strText);
 					return;
 				}
+			    m_pMain.m_strTrendFileName = textBoxLogFileName.Text.Trim();
+			    xmlNode = xmlProperty.SelectSingleNode("FixFileName");
+			    xmlNode.InnerText = textBoxLogFileName.Text.Trim();
 
 				xmlNode = m_pMain.m_xmlCntProf.SelectSingleNode("ControllerProfile/StringsRoot/FormTrend/Message02");
 			    string strMessage = ((XmlElement)xmlNode).GetAttribute("Text");

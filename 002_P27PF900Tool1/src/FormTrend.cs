@@ -253,14 +253,8 @@ namespace P27PF900Tool1
                 m_pMain.m_strTrendFolder = strPath;
                 xnNode = xnStr.SelectSingleNode("SaveFolder");
                 xnNode.InnerText = textBoxLogFolder.Text.Trim();
-                //グラフ記録ファイル名前の固定部分を保存
-                m_pMain.m_strTrendFileName = textBoxLogFileName.Text.Trim();
-                xnNode = xnStr.SelectSingleNode("FixFileName");
-                xnNode.InnerText = textBoxLogFileName.Text.Trim();
-                // The prefix goes into m_pMain and the node before this check, so a rejected name
-                // still remains in memory until it is corrected.
                 char[] charsToTrim = Path.GetInvalidFileNameChars();
-                if (xnNode.InnerText.IndexOfAny(charsToTrim) >= 0)
+                if (textBoxLogFileName.Text.Trim().IndexOfAny(charsToTrim) >= 0)
                 {
                     xnNode = m_pMain.m_xmlCntProf.SelectSingleNode("ControllerProfile/StringsRoot/FormTrend/Message03");
                     string Message = ((XmlElement)xnNode).GetAttribute("Text");
@@ -268,6 +262,10 @@ namespace P27PF900Tool1
                     //処理終了
                     return;
                 }
+                //グラフ記録ファイル名前の固定部分を保存
+                m_pMain.m_strTrendFileName = textBoxLogFileName.Text.Trim();
+                xnNode = xnStr.SelectSingleNode("FixFileName");
+                xnNode.InnerText = textBoxLogFileName.Text.Trim();
                 xnNode = m_pMain.m_xmlCntProf.SelectSingleNode("ControllerProfile/StringsRoot/FormTrend/Message02");
                 string strMessage = ((XmlElement)xnNode).GetAttribute("Text");
                 decimal decMaxLeft, decMinLeft, decMaxRight, decMinRight;
