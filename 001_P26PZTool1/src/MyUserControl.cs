@@ -255,7 +255,7 @@ namespace P26PZTool1
 		{
 			string str = numUpDown.Value.ToString();
 			CComData.CItemData item = comData.GetItem(itemIndex);
-
+			item.ItemData = str;
 			if (str == item.RecvData)
 			{
 				numUpDown.Font = m_pMain.m_OriginalFont;
@@ -263,7 +263,6 @@ namespace P26PZTool1
 			}
 
 			numUpDown.Font = m_pMain.m_ModifiedFont;
-			item.ItemData = str;
 			if (bSend)
 			{
 				item.RecvData = item.ItemData;
