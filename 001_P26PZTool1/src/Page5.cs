@@ -415,12 +415,12 @@ namespace P26PZTool1
             // 送信データを表示
             m_pMain.toolStrip1.Items["LabelLORBEDEX"].Image = global::P26PZTool1.Properties.Resources.Communication;
             m_pMain.OneItemSend(cSetData.ItemData, pItemData.GetItem((int)IdIndex.idQA));    // 値を書き込んだから
-            m_pMain.OneItemSend(cSetData.ItemData, pItemData.GetItem((int)IdIndex.idQ9));    // 値を書き込んだから
-            m_pMain.OneItemSend(cSetData.ItemData, pItemData.GetItem((int)IdIndex.idQ8));    // 値を書き込んだから
-            m_pMain.OneItemSend(cSetData.ItemData, pItemData.GetItem((int)IdIndex.idQ7));    // 値を書き込んだから
-            m_pMain.OneItemSend(cSetData.ItemData, pItemData.GetItem((int)IdIndex.idQ6));    // 値を書き込んだから
-            m_pMain.OneItemSend(cSetData.ItemData, pItemData.GetItem((int)IdIndex.idQ5));    // 値を書き込んだから
-            m_pMain.OneItemSend(cSetData.ItemData, pItemData.GetItem((int)IdIndex.idQ4));    // 値を書き込んだから
+            m_pMain.OneItemSend(pItemData.GetItem((int)IdIndex.idQ9).ItemData, pItemData.GetItem((int)IdIndex.idQ9));    // 値を書き込んだから
+            m_pMain.OneItemSend(pItemData.GetItem((int)IdIndex.idQ8).ItemData, pItemData.GetItem((int)IdIndex.idQ8));    // 値を書き込んだから
+            m_pMain.OneItemSend(pItemData.GetItem((int)IdIndex.idQ7).ItemData, pItemData.GetItem((int)IdIndex.idQ7));    // 値を書き込んだから
+            m_pMain.OneItemSend(pItemData.GetItem((int)IdIndex.idQ6).ItemData, pItemData.GetItem((int)IdIndex.idQ6));    // 値を書き込んだから
+            m_pMain.OneItemSend(pItemData.GetItem((int)IdIndex.idQ5).ItemData, pItemData.GetItem((int)IdIndex.idQ5));    // 値を書き込んだから
+            m_pMain.OneItemSend(pItemData.GetItem((int)IdIndex.idQ4).ItemData, pItemData.GetItem((int)IdIndex.idQ4));    // 値を書き込んだから
             m_pMain.toolStrip1.Items["LabelLORBEDEX"].Image = global::P26PZTool1.Properties.Resources.LORBEDEX_Logo_H32;
 
             // done
