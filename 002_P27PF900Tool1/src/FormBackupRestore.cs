@@ -180,11 +180,11 @@ namespace P27PF900Tool1
               progressBar1.Visible = false;
               //----
               AllVerify(false);
-              // This runs only after the report dialog opened by AllVerify has been closed,
-              // because ShowDialog blocks until then. It also runs only when the read was not
-              // cancelled.
-              AllSendToItemData();
             }
+            // This runs only after the report dialog opened by AllVerify has been closed,
+            // because ShowDialog blocks until then. It also runs when the read was cancelled or
+            // failed, so the item data is always restored.
+            AllSendToItemData();
             break;
           }
         }
@@ -375,6 +375,12 @@ namespace P27PF900Tool1
       m_pMain.m_ControllerData.m_PageE13Data.CopySendDataToItemData();
 	// ----* E14ページ *----
       m_pMain.m_ControllerData.m_PageE14Data.CopySendDataToItemData();
+	// ----* Ex01ページ *----
+      m_pMain.m_ControllerData.m_PageEx01Data.CopySendDataToItemData();
+	// ----* Ex02ページ *----
+      m_pMain.m_ControllerData.m_PageEx02Data.CopySendDataToItemData();
+	// ----* Ex03ページ *----
+      m_pMain.m_ControllerData.m_PageEx03Data.CopySendDataToItemData();
 	// ----* E15ページ *----
       m_pMain.m_ControllerData.m_PageE15Data.CopySendDataToItemData();
     }
@@ -1472,7 +1478,7 @@ namespace P27PF900Tool1
       // section and every pattern is read and m_dlgSelect is never touched, so it may be null.
       // Pages 1 and 2 are read in both modes. Returns false when cancelled or when restore mode
       // has no selection dialog. An exception inside the transfer is shown in a message box and
-      // the method still returns true.
+      // the method returns false.
       if (bAllSend && m_dlgSelect == null) {
         MessageBox.Show("Error AllDataReceive() m_dlgSelectがnull");
         return false;
@@ -2239,8 +2245,9 @@ namespace P27PF900Tool1
         }
       }
       catch {
-        // Any exception in the read is shown here, and the code falls through to return true.
+        // Any exception in the read is shown here, and the method returns false.
         MessageBox.Show("Error FormBackupRestore:AllDataReceive()");
+        return false;
       }
       return true;
     }
