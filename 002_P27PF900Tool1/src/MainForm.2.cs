@@ -303,7 +303,7 @@ namespace P27PF900Tool1
             // into ':' for display.
             citem.ItemData = strValue.Replace(':', '.');
 
-            if (strValue == citem.RecvData)
+            if (citem.ItemData == citem.RecvData)
             {
                 // 未変更
                 textBox.Font = m_pMain.m_OriginalFont;
@@ -318,7 +318,7 @@ namespace P27PF900Tool1
                 {
                     // データ送信
                     citem.RecvData = citem.ItemData;
-                    textBox.Text = m_pMain.OneItemSendRecv(strValue, citem);
+                    textBox.Text = m_pMain.OneItemSendRecv(citem.ItemData, citem);
                     textBox.Font = m_pMain.m_OriginalFont;
                 }
                 return true;
@@ -351,6 +351,9 @@ namespace P27PF900Tool1
             string strValue = numUpDown.Value.ToString();
 
             CComData.CItemData citem = comData.GetItem(itemIndex);
+
+            citem.ItemData = strValue;
+
             if (strValue == citem.RecvData)
             {
                 // 未変更
@@ -362,9 +365,6 @@ namespace P27PF900Tool1
                 // 変更有り
                 numUpDown.Font = m_pMain.m_ModifiedFont;
 
-                // Unlike the other EndEdit methods, ItemData is written only when the value
-                // differs from RecvData.
-                citem.ItemData = strValue;
                 if (bSend)
                 {
                     // データ送信
