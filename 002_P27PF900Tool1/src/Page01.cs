@@ -843,7 +843,8 @@ namespace P27PF900Tool1 {
             if (flgSendRecv == CCommon.FlgSendRecv.FLG_RECV) {
                 // PS is re-read after each Page01 receive; it selects which pattern's arrays the
                 // following phases use.
-                int.TryParse(m_pMain.m_ControllerData.m_Page01Data.GetItem((int)IdIndex.idPS).ItemData, out m_iPatternNow);
+                // An empty or unreadable PS falls back to pattern 1, the value the page starts with.
+                if (!int.TryParse(m_pMain.m_ControllerData.m_Page01Data.GetItem((int)IdIndex.idPS).ItemData, out m_iPatternNow) || m_iPatternNow < 1) m_iPatternNow = 1;
                 if (checkBoxRepeat.Checked) {
                     if (m_iXM < 2) {
                         // In repeat mode, pattern data is fetched again only when the running

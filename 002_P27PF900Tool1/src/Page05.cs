@@ -358,7 +358,7 @@ namespace P27PF900Tool1
                     num = 0;
                 // Segment values are 1-based while list indexes are 0-based. For example, a stored
                 // value of 3 shows the item at index 2, which is " 3".
-                s = m_DgvSOColumn.Items[num - 1].ToString();
+                s = (num > 0) ? m_DgvSOColumn.Items[num - 1].ToString() : null;
                 dataGridView1[1, phase].Value = s;
 
                 if (wdata.ItemData == wdata.RecvData)
@@ -382,7 +382,7 @@ namespace P27PF900Tool1
                 wdata = m_pMain.m_ControllerData.m_TimeSignalGroupData[m_pMain.m_ixDispTSMemory, phase].GetItem(3);
                 if (!int.TryParse(wdata.ItemData, out num))
                     num = 0;
-                s = m_DgvSOColumn.Items[num - 1].ToString();
+                s = (num > 0) ? m_DgvSOColumn.Items[num - 1].ToString() : null;
                 dataGridView1[3, phase].Value = s;
 
                 if (wdata.ItemData == wdata.RecvData)
