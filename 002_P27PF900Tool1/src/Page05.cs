@@ -427,10 +427,10 @@ namespace P27PF900Tool1
                 // Col3
                 wdata = m_pMain.m_ControllerData.m_TimeSignalGroupData[m_pMain.m_ixDispTSMemory, phase].GetItem(2);
 			    string str = (string)dataGridView1[2, phase].Value;
-                str = str.Replace(':', '.');
+                str = (str == null) ? null : str.Replace(':', '.');
 			    // Unlike CellEndEdit, this path also trims surrounding spaces from the time text
 			    // before storing it.
-			    wdata.ItemData = str.Trim();
+			    wdata.ItemData = (str == null) ? null : str.Trim();
 
                 // Col4
                 wdata = m_pMain.m_ControllerData.m_TimeSignalGroupData[m_pMain.m_ixDispTSMemory, phase].GetItem(3);
@@ -440,8 +440,8 @@ namespace P27PF900Tool1
                 // Col5
                 wdata = m_pMain.m_ControllerData.m_TimeSignalGroupData[m_pMain.m_ixDispTSMemory, phase].GetItem(4);
 			    str = (string)dataGridView1[4, phase].Value;
-                str = str.Replace(':', '.');
-			    wdata.ItemData = str.Trim();
+                str = (str == null) ? null : str.Replace(':', '.');
+			    wdata.ItemData = (str == null) ? null : str.Trim();
             }
 		}
 
@@ -492,7 +492,7 @@ namespace P27PF900Tool1
                     // Col3
                     comItemData = m_pMain.m_ControllerData.m_TimeSignalGroupData[m_pMain.m_ixDispTSMemory, e.RowIndex].GetItem(2);
                     str = (string)dataGridView1[e.ColumnIndex, e.RowIndex].Value;
-                    comItemData.ItemData = str.Replace(':', '.');
+                    comItemData.ItemData = (str == null) ? null : str.Replace(':', '.');
                     break;
                 case 3:
                     // Col4
@@ -504,7 +504,7 @@ namespace P27PF900Tool1
                     // Col5
                     comItemData = m_pMain.m_ControllerData.m_TimeSignalGroupData[m_pMain.m_ixDispTSMemory, e.RowIndex].GetItem(4);
                     str = (string)dataGridView1[e.ColumnIndex, e.RowIndex].Value;
-                    comItemData.ItemData = str.Replace(':', '.');
+                    comItemData.ItemData = (str == null) ? null : str.Replace(':', '.');
                     break;
             }
 

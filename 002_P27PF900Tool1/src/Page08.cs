@@ -412,7 +412,7 @@ namespace P27PF900Tool1
                 case (int)IdIndex.idWV:
                     hItem = m_pMain.m_ControllerData.m_WaitGroupData[e.RowIndex].GetItem((int)IdIndex.idWV);
                     string strWork = (string)dataGridView1[e.ColumnIndex, e.RowIndex].Value;
-                    hItem.ItemData = strWork.Replace(':', '.');
+                    hItem.ItemData = (strWork == null) ? null : strWork.Replace(':', '.');
                     break;
             }
 
