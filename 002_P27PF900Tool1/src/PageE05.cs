@@ -198,7 +198,7 @@ namespace P27PF900Tool1
 				if(iItemData > 19){
 					iItemData -= 12;
 				}
-				((ComboBox)ctrl).SelectedIndex = iItemData;
+				((ComboBox)ctrl).SelectedIndex = (iItemData < ((ComboBox)ctrl).Items.Count) ? iItemData : -1;
 			}
 			// The modified font marks a value that differs from the last one received from the
 			// controller.
