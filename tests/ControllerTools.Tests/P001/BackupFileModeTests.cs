@@ -26,6 +26,7 @@ namespace ControllerTools.Tests.P001
         // The test runner runs a shadow copy of the stand-in's assembly: its values file is given.
         private readonly ControllerStandIn standIn = new ControllerStandIn(null, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "values.txt"));
         private readonly MainForm main;
+        private bool cancel;
 
         public BackupFileModeTests()
         {
@@ -42,6 +43,11 @@ namespace ControllerTools.Tests.P001
                     {
                         messages.Add((string)text.GetValue(f));
                         f.DialogResult = DialogResult.OK;
+                    }
+                    else if (cancel && f is FormBackupRestore)
+                    {
+                        // The wait window's cancel label, as the user clicks it.
+                        f.GetType().GetMethod("EventLabelCancel_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty });
                     }
                     else if (f is FormVerify)
                     {
@@ -156,6 +162,15 @@ namespace ControllerTools.Tests.P001
             Assert.Equal("33.3", p6.ItemData);
             Assert.Equal("0", standIn["P6"]);
             Assert.Empty(messages);
+
+            // A verify cancelled while it reads keeps them too, the item it read first included.
+            CComData.CItemData first = main.m_ControllerData.m_Page1Data.GetItem(0);
+            string fileValue = first.ItemData;
+            standIn[first.ComId] = fileValue + "1";
+            cancel = true;
+            main.MenuFileVerify.PerformClick();
+            Assert.Single(reports);
+            Assert.Equal(fileValue, first.ItemData);
         }
 
         [Fact]

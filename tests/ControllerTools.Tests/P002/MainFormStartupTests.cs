@@ -99,6 +99,18 @@ namespace ControllerTools.Tests.P002
         }
 
         [Fact]
+        public void WithoutAControllerTheFirstPageReceivesEmptyValues()
+        {
+            Run(form =>
+            {
+                System.Threading.Thread.Sleep(500);
+                Assert.True(DialogAnswerer.WaitUntil(() => !form.panelWait.Visible && form.m_LockFlgSendRecv == CCommon.FlgSendRecv.FLG_OFF, 20000));
+                Assert.Equal("", form.m_ControllerData.m_Page01Data.GetItem((int)Page01.IdIndex.idPS).ItemData);
+            });
+            Assert.Empty(messages);
+        }
+
+        [Fact]
         public void AnIdMissingFromTheDictionaryIsReported()
         {
             Run(form =>

@@ -167,6 +167,7 @@ namespace ControllerTools.Tests.P002
         {
             f.StandIn["PN02SN02LE"] = "50.0";
             f.StandIn["PN02GN"] = "0PAT2";
+            f.StandIn["PN02ZH"] = "5";
             f.Form.m_page03.m_iDispSegNo = 1;
             Page03 page = f.Show(f.Form.m_page03);
             Get<ComboBox>(page, "comboBoxPN").SelectedIndex = 1;
@@ -180,7 +181,15 @@ namespace ControllerTools.Tests.P002
             Enter(levels[2], "75");
             Enter(Get<TextBox[]>(page, "textBoxTM")[2], "2:15");
             Enter(items[(int)Page03.IdIndex.idGN], "NEW");
+            // An end step changed and changed back to the value read is sent as read.
+            NumericUpDown end = (NumericUpDown)items[(int)Page03.IdIndex.idZH];
+            foreach (decimal value in new[] { 6m, 5m })
+            {
+                end.Value = value;
+                typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(end, new object[] { EventArgs.Empty });
+            }
             Click(page, "buttonSend");
+            Assert.Equal("5", f.StandIn["PN02ZH"]);
             Assert.Equal("75", f.StandIn["PN02SN03LE"]);
             Assert.Equal("02.15", f.StandIn["PN02SN03TM"]);
             // The time read back is shown as m:ss, as typed.
