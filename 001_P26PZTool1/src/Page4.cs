@@ -343,7 +343,7 @@ namespace P26PZTool1
                     m_pMain.PageSendRecvStop();
                     // After every receive or send, item 1 of m_Page2Data is also read on its own
                     // before the page is redrawn.
-                    m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem(1));
+                    m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem((int)Page2.IdIndex.idRA));
                     DispData();
                 }
             }
@@ -361,7 +361,7 @@ namespace P26PZTool1
                         // Verify before OneItemRecv and DispData, so that the comparison uses this
                         // send's values and the read-back that came with it.
                         VerifySendDataPage4();
-                        m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem(1));
+                        m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem((int)Page2.IdIndex.idRA));
                         DispData();
                         break;
                 }

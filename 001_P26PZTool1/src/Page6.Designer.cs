@@ -371,7 +371,7 @@ namespace P26PZTool1
                 {
                     m_pMain.PageSendRecvStop();
 
-                    m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem(1));
+                    m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem((int)Page2.IdIndex.idRA));
 
                     DispData();
                 }
@@ -386,7 +386,7 @@ namespace P26PZTool1
                     case 2:
                         m_pMain.PageSendRecvStop();
                         VerifySendData(m_pMain.m_ControllerData.m_Page6Data);
-                        m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem(1));
+                        m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem((int)Page2.IdIndex.idRA));
                         DispData();
                         break;
                     default:

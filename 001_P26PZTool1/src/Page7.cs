@@ -263,7 +263,7 @@ namespace P26PZTool1
                     m_pMain.PageSendRecvStop();
 
                     // 受信したデータの確認＆変更メッセージを出す
-                    m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem((int)IdIndex.idIW));
+                    m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem((int)Page2.IdIndex.idRA));
 
                     // 表示更新
                     DispData();
@@ -289,7 +289,7 @@ namespace P26PZTool1
                         VerifySendData(m_pMain.m_ControllerData.m_Page7Data);
 
                         // 受信したデータの確認＆変更メッセージを出す
-                        m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem((int)IdIndex.idIW));
+                        m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem((int)Page2.IdIndex.idRA));
 
                         // 表示更新
                         DispData();

@@ -433,7 +433,7 @@ namespace P26PZTool1
                         m_pMain.PageSendRecvStop();
                         // Item 1 of page 2 is read again after the transfer, then the page is
                         // redrawn from the received data.
-                        m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem(1));   // モニタモード S:
+                        m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem((int)Page2.IdIndex.idRA));   // モニタモード S:
                         DispData();
                         break;
                 }
@@ -456,7 +456,7 @@ namespace P26PZTool1
                             // only redrawn afterwards.
                             VerifySendData(m_pMain.m_ControllerData.m_PageE1Data);
                             
-                            m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem(1));   // モニタモード S:
+                            m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem((int)Page2.IdIndex.idRA));   // モニタモード S:
                             DispData();
                         break;
                 }

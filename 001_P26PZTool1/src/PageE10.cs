@@ -274,7 +274,7 @@ namespace P26PZTool1
                 if (m_iComPhase == 1)
                 {
                     m_pMain.PageSendRecvStop();
-                    m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem(1));
+                    m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem((int)Page2.IdIndex.idRA));
                     DispData();
                 }
             }
@@ -294,7 +294,7 @@ namespace P26PZTool1
                             // are compared with the copy made by CopyItemDataToSendData before the
                             // send.
                             VerifySendData(m_pMain.m_ControllerData.m_PageE10Data);
-                            m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem(1));
+                            m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem((int)Page2.IdIndex.idRA));
                             DispData();
                         }
                         break;

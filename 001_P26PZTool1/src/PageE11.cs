@@ -251,7 +251,7 @@ namespace P26PZTool1
                     //ＮＥＷコントローラ１３Ｐ対応
                     int iRet;
                     CComData.CItemData itemData;
-                    itemData = m_pMain.m_ControllerData.m_Page2Data.GetItem(1);
+                    itemData = m_pMain.m_ControllerData.m_Page2Data.GetItem((int)Page2.IdIndex.idRA);
                     iRet = (int)m_pMain.OneItemRecv(itemData);
 
                     DispData();
@@ -278,7 +278,7 @@ namespace P26PZTool1
                     VerifySendData(m_pMain.m_ControllerData.m_PageE11Data);
                     // After a send or a receive, item 1 of m_Page2Data is read on its own before
                     // DispData, so the display is refreshed with that value as well.
-                    itemData = m_pMain.m_ControllerData.m_Page2Data.GetItem(1);
+                    itemData = m_pMain.m_ControllerData.m_Page2Data.GetItem((int)Page2.IdIndex.idRA);
                     m_pMain.OneItemRecv(itemData);
 
                     DispData();

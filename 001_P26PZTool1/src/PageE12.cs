@@ -236,7 +236,7 @@ namespace P26PZTool1
                 m_pMain.PageSendRecvStop();	// 送信又は受信動作終了
                 // Both paths end by reading item 1 of m_Page2Data through OneItemRecv before the
                 // page is redrawn.
-                m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem(1));
+                m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem((int)Page2.IdIndex.idRA));
                 DispData();
             }
             if (m_FlgSendRecv == CCommon.FlgSendRecv.FLG_SEND)
@@ -252,7 +252,7 @@ namespace P26PZTool1
                         // stopped.
                         VerifySendData(m_pMain.m_ControllerData.m_PageE12Data);
                         m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem
-                            (1));
+                            ((int)Page2.IdIndex.idRA));
                         DispData();
                         break;
                 }

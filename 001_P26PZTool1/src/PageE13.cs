@@ -487,7 +487,7 @@ namespace P26PZTool1
                 m_pMain.PageSendRecvStop();
                 // After the transfer stops, one item from m_Page2Data is fetched on its own, and
                 // then the page is redrawn from the received values.
-                m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem(1));
+                m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem((int)Page2.IdIndex.idRA));
                 DispData();
             }
             if (m_FlgSendRecv == CCommon.FlgSendRecv.FLG_SEND)
@@ -504,7 +504,7 @@ namespace P26PZTool1
                         // Compares the read-back values with the data that was sent before the
                         // page is redrawn.
                         VerifySendData(m_pMain.m_ControllerData.m_PageE13Data);
-                        m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem(1));
+                        m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem((int)Page2.IdIndex.idRA));
                         DispData();
                         break;
                 }

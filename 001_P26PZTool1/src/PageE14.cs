@@ -206,7 +206,7 @@ namespace P26PZTool1
 					m_pMain.PageSendRecvStop();
 					// After the page's items arrive, item 1 of m_Page2Data is also read one at a
 					// time before the page is redrawn.
-					m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem(1));
+					m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem((int)Page2.IdIndex.idRA));
 					DispData();
 				}
 			}
@@ -227,7 +227,7 @@ namespace P26PZTool1
 					// values just received.
 					VerifySendData(m_pMain.m_ControllerData.m_PageE14Data);
 
-					m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem(1));
+					m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem((int)Page2.IdIndex.idRA));
 					DispData();
 				}
 			}

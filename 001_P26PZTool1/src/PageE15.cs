@@ -365,7 +365,7 @@ namespace P26PZTool1
 				m_pMain.PageSendRecvStop(); // 2014/02/26 送受信終了
 				// Item 1 of the Page2 data is read on both the receive and send paths just before
 				// the display refresh.
-				m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem(1));
+				m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem((int)Page2.IdIndex.idRA));
 				DispData();//表示部分の更新
 			}
 			if (m_FlgSendRecv == CCommon.FlgSendRecv.FLG_SEND)//データが送られてきた上でページ遷移をしたときに実行される
@@ -382,7 +382,7 @@ namespace P26PZTool1
 						// Verification runs only after reception has stopped, so it compares what
 						// was sent with the values just read back.
 						VerifySendData(m_pMain.m_ControllerData.m_PageE15Data);//2016.01.07 029ケ
-						m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem(1));
+						m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem((int)Page2.IdIndex.idRA));
 						DispData();//表示部分の更新
 						break;
 				}

@@ -182,7 +182,7 @@ namespace P26PZTool1
                 if (m_iComPhase == 1)
                 {
                     m_pMain.PageSendRecvStop();
-                    m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem(1));
+                    m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem((int)Page2.IdIndex.idRA));
                     DispData();
 
                 }
@@ -201,7 +201,7 @@ namespace P26PZTool1
                         m_pMain.PageSendRecvStop();
                         VerifySendData(m_pMain.m_ControllerData.m_PageE17Data);
 
-                        m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem(1));
+                        m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem((int)Page2.IdIndex.idRA));
                         DispData();
                         break;
                 }

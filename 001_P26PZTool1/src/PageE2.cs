@@ -299,7 +299,7 @@ namespace P26PZTool1
                     m_pMain.PageSendRecvStop();
                     // After either transfer, item 1 of m_Page2Data is also fetched before the page
                     // is redrawn.
-                    m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem(1));
+                    m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem((int)Page2.IdIndex.idRA));
                     this.DispData();
                 }
             }
@@ -313,7 +313,7 @@ namespace P26PZTool1
                 {
                     m_pMain.PageSendRecvStop();
                     VerifySendData(m_pMain.m_ControllerData.m_PageE2Data);
-                    m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem(1));
+                    m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem((int)Page2.IdIndex.idRA));
                     this.DispData();
                 }
             }

@@ -230,7 +230,7 @@ namespace P26PZTool1
                     m_pMain.PageSendRecvStop();
                     // After either transfer, item 1 of m_Page2Data is also read, before the page
                     // is redrawn.
-                    m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem(1));
+                    m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem((int)Page2.IdIndex.idRA));
                     DispData();
                 }
             }
@@ -246,7 +246,7 @@ namespace P26PZTool1
                 {
                     m_pMain.PageSendRecvStop();
                     VerifySendData(m_pMain.m_ControllerData.m_PageE3Data);
-                    m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem(1));
+                    m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem((int)Page2.IdIndex.idRA));
                     DispData();
                 }
             }

@@ -871,7 +871,7 @@ namespace P26PZTool1
                 // 送信ボタンを押した場合とは異なり、
                 // 受信(送信ボタンを押してからの受信も含める)した場合は
                 // 送信データの更新が行われない可能性がある。
-                m_pMain.OneItemRecv( m_pMain.m_ControllerData.m_Page2Data.GetItem(1));
+                m_pMain.OneItemRecv( m_pMain.m_ControllerData.m_Page2Data.GetItem((int)Page2.IdIndex.idRA));
                 // ******************************
                 // ユーザーコントロール・データ更新
                 DispData();
@@ -896,7 +896,7 @@ namespace P26PZTool1
                         VerifySendData(m_pMain.m_ControllerData.m_PageE4Data);
                         // ******************************
                         // 送信ボタンを押した場合は送信データが更新される。
-                        m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem(1));
+                        m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem((int)Page2.IdIndex.idRA));
                         // ******************************
                         // ユーザーコントロール・データ更新
                         DispData();

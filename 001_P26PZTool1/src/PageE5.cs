@@ -255,7 +255,7 @@ namespace P26PZTool1
                 // 受信完了
                 m_pMain.PageSendRecvStop();
                 //EMSを受信
-                m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem(1));
+                m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem((int)Page2.IdIndex.idRA));
                 // DispData writes to the combos with their handlers detached, so this refresh does
                 // not start another send.
                 DispData();
@@ -274,7 +274,7 @@ namespace P26PZTool1
                         // refreshed from it.
                         VerifySendData(m_pMain.m_ControllerData.m_PageE5Data);
                         //EMSを受信
-                        m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem(1));
+                        m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem((int)Page2.IdIndex.idRA));
                         DispData();
                         break;
                 }

@@ -940,7 +940,7 @@ namespace P26PZTool1
                 m_pMain.PageSendRecvStop();
 
                 /// 登録されているID, Indexを更新して、表示
-                m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem(1)); // 表示順やID変更された時は、ここ
+                m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem((int)Page2.IdIndex.idRA)); // 表示順やID変更された時は、ここ
 
                 // 受信したデータを反映させて　画面表示
                 DispData();
@@ -969,7 +969,7 @@ namespace P26PZTool1
                         VerifySendData(m_pMain.m_ControllerData.m_PageE6Data);
 
                         /// 登録されているID, Indexを更新して、表示
-                        m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem(1)); // 表示順やID変更された時は、ここ
+                        m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem((int)Page2.IdIndex.idRA)); // 表示順やID変更された時は、ここ
 
                         // 受信したデータを反映させて　画面表示
                         DispData();

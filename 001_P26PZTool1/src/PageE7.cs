@@ -384,7 +384,7 @@ namespace P26PZTool1
                 // just received.
                 m_pMain.PageSendRecvStop();
                 // メニュー表示
-                m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem(1));
+                m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem((int)Page2.IdIndex.idRA));
                 DispData();
                 return;
             }
@@ -408,7 +408,7 @@ namespace P26PZTool1
                         VerifySendData(m_pMain.m_ControllerData.m_PageE7Data);      //受信結果と送信データを比較
 
                         // メニュー表示
-                        m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem(1));
+                        m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem((int)Page2.IdIndex.idRA));
                         DispData();
 
                         break;

@@ -336,7 +336,7 @@ namespace P26PZTool1
             if (m_FlgSendRecv == CCommon.FlgSendRecv.FLG_RECV && m_iComPhase == 1)
             {
                 m_pMain.PageSendRecvStop(); //送受信を停止する
-                m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem(1));
+                m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem((int)Page2.IdIndex.idRA));
                 DispData();
             }
             // A send runs in two phases: phase 1 reads the data back, and phase 2 stops, checks
@@ -352,7 +352,7 @@ namespace P26PZTool1
                     case 2:
                         m_pMain.PageSendRecvStop(); //送受信を停止する
                         VerifySendData(m_pMain.m_ControllerData.m_PageE8Data);
-                        m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem(1));
+                        m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem((int)Page2.IdIndex.idRA));
                         DispData();
                         break;
                     default:

@@ -465,7 +465,7 @@ namespace P26PZTool1
             // running.
             if (this.Visible)
             {
-                this.m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem(1));
+                this.m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page2Data.GetItem((int)Page2.IdIndex.idRA));
                 this.DispData();
             }
         }

@@ -796,7 +796,7 @@ namespace P27PF900Tool1 {
             m_bReRecieve = bReReceive;
             // The XM item is read on its own first because its value decides how many pattern
             // items the progress total includes.
-            CComData.CItemData data = m_pMain.m_ControllerData.m_Page02Data.GetItem(0);
+            CComData.CItemData data = m_pMain.m_ControllerData.m_Page02Data.GetItem((int)Page02.IdIndex.idXM);
             m_pMain.OneItemRecv(data);
             // If parsing fails, m_iXM becomes 0, which is treated as a mode with pattern data.
             int.TryParse(data.ItemData, out m_iXM);

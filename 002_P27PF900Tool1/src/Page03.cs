@@ -199,7 +199,7 @@ namespace P27PF900Tool1
                 // The pattern name is text: the block transfer zero-suppresses it like a number,
                 // so it is read again as it stands.
                 m_pMain.StrItemRecv(m_pMain.m_ControllerData.m_PatOtherData[m_pMain.m_iEditPatternNo - 1].GetItem((int)IdIndex.idGN));
-                m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem(0));
+                m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem((int)Page02.IdIndex.idXM));
                 DispData();
             }
         }

@@ -432,7 +432,7 @@ namespace P27PF900Tool1
 				if (m_iComPhase == ComPhaseId.ID_90_END)
 				{
 					// After a transfer, item 0 of the Page02 data is read again before redrawing.
-					m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem(0));
+					m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem((int)Page02.IdIndex.idXM));
 					DispData();
 				}
 			}
@@ -443,7 +443,7 @@ namespace P27PF900Tool1
 				{
 					// After a send, page 3's verification runs before the re-read and redraw.
 					m_pMain.m_page03.VerifySendDataPage3();
-					m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem(0));
+					m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem((int)Page02.IdIndex.idXM));
 					DispData();
 				}
 			}

@@ -296,7 +296,7 @@ namespace P27PF900Tool1
 
                     // After a receive or send finishes, item 0 of the Page02 data is fetched once
                     // more before the grid is redrawn.
-                    m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem(0));
+                    m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem((int)Page02.IdIndex.idXM));
                     this.DispData();
                 }
             }
@@ -324,7 +324,7 @@ namespace P27PF900Tool1
 			        m_pMain.PageSendRecvStop();
 
                     VerifySendDataPage05();
-			        m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem(0));
+			        m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem((int)Page02.IdIndex.idXM));
 			        this.DispData();
 			    }
 			}

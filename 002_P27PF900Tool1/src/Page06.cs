@@ -147,7 +147,7 @@ namespace P27PF900Tool1
                 {
                     VerifySendData(m_GroupData[m_iGroupNo - 1]);
                 }
-                m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem(0));
+                m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem((int)Page02.IdIndex.idXM));
                 DispData();
             }
         }

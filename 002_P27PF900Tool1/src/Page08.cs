@@ -218,7 +218,7 @@ namespace P27PF900Tool1
                         // redrawing the table.
                         m_pMain.PageSendRecvStop();
                         //change address
-                        m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem(0));		// 親アドレス(アドレスが実体)
+                        m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem((int)Page02.IdIndex.idXM));		// 親アドレス(アドレスが実体)
 
                         DispData();
                     }
@@ -233,7 +233,7 @@ namespace P27PF900Tool1
                     {
                         m_pMain.PageSendRecvStop();
                         //change address
-                        m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem(0));		// 親アドレス(アドレスが実体)
+                        m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem((int)Page02.IdIndex.idXM));		// 親アドレス(アドレスが実体)
 
                         DispData();
                     }
@@ -265,7 +265,7 @@ namespace P27PF900Tool1
                         // just received with what was sent.
                         VerifySendDataPage08();
 
-                        m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem(0));		// 親アドレス(アドレスが実体)
+                        m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem((int)Page02.IdIndex.idXM));		// 親アドレス(アドレスが実体)
 
                         DispData();
                     }
@@ -286,7 +286,7 @@ namespace P27PF900Tool1
                         m_pMain.PageSendRecvStop();
                         VerifySendDataPage08();
 
-                        m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem(0));		// 親アドレス(アドレスが実体)
+                        m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem((int)Page02.IdIndex.idXM));		// 親アドレス(アドレスが実体)
 
                         DispData();
                     }

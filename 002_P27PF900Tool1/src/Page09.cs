@@ -151,7 +151,7 @@ namespace P27PF900Tool1
                         VerifySendData(ColumnData(i));
                     }
                 }
-                m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem(0));
+                m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem((int)Page02.IdIndex.idXM));
                 DispData();
             }
         }

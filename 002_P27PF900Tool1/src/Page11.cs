@@ -73,7 +73,7 @@ namespace P27PF900Tool1
             if ((this.m_FlgSendRecv == CCommon.FlgSendRecv.FLG_RECV) && (this.m_iComPhase == 1))
             {
                 base.m_pMain.PageSendRecvStop();
-                base.m_pMain.OneItemRecv(base.m_pMain.m_ControllerData.m_Page02Data.GetItem(0));
+                base.m_pMain.OneItemRecv(base.m_pMain.m_ControllerData.m_Page02Data.GetItem((int)Page02.IdIndex.idXM));
                 this.DispData();
             }
             if (this.m_FlgSendRecv == CCommon.FlgSendRecv.FLG_SEND)
@@ -91,7 +91,7 @@ namespace P27PF900Tool1
                     case 2:
                         base.m_pMain.PageSendRecvStop();
                         base.VerifySendData(base.m_pMain.m_ControllerData.m_Page11Data);
-                        base.m_pMain.OneItemRecv(base.m_pMain.m_ControllerData.m_Page02Data.GetItem(0));
+                        base.m_pMain.OneItemRecv(base.m_pMain.m_ControllerData.m_Page02Data.GetItem((int)Page02.IdIndex.idXM));
                         this.DispData();
                         break;
                 }

@@ -254,7 +254,7 @@ namespace P27PF900Tool1
                 // A receive finishes after one phase, so the first ComNext closes the progress
                 // screen; the item read here comes from m_Page02Data, not this page's data, and
                 // the redraw follows so the page shows what was just received.
-                m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem(0));
+                m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem((int)Page02.IdIndex.idXM));
                 DispData();
             }
 
@@ -272,7 +272,7 @@ namespace P27PF900Tool1
                     case 2:
                         m_pMain.PageSendRecvStop(); //送受信画面，プログレスバーストップ
                         VerifySendData(m_pMain.m_ControllerData.m_Page12Data);
-                        m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem(0));
+                        m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem((int)Page02.IdIndex.idXM));
                         DispData();
                         break;
                 }

@@ -379,7 +379,7 @@ namespace P27PF900Tool1
                 if (m_iComPhase == 1)
                 {
                     m_pMain.PageSendRecvStop();
-                    m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem(0));
+                    m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem((int)Page02.IdIndex.idXM));
                     this.DispData();
                 }
             }
@@ -397,7 +397,7 @@ namespace P27PF900Tool1
                 case 2:
                     m_pMain.PageSendRecvStop();
                     this.VerifySendData(m_pMain.m_ControllerData.m_PageE01Data);
-                    m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem(0));
+                    m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem((int)Page02.IdIndex.idXM));
                     this.DispData();
                     break;
                 // Later calls do nothing, so stray notifications after a transfer has finished

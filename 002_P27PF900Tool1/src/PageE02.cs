@@ -252,7 +252,7 @@ namespace P27PF900Tool1
             {
                 // 受信処理
                 m_pMain.PageSendRecvStop();
-                m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem(0));
+                m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem((int)Page02.IdIndex.idXM));
 
                 //表示更新
                 DispData();
@@ -275,7 +275,7 @@ namespace P27PF900Tool1
                         // completed read-back.
                         VerifySendData(m_pMain.m_ControllerData.m_PageE02Data);
 
-                        m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem(0));
+                        m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem((int)Page02.IdIndex.idXM));
 
                         //表示更新
                         DispData();

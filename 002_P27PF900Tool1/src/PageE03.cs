@@ -367,7 +367,7 @@ namespace P27PF900Tool1
                 if (m_iComPhase == 1)
                 {
                     m_pMain.PageSendRecvStop();
-                    m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem(0));
+                    m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem((int)Page02.IdIndex.idXM));
                     // 受信データ展開
                     DispData();
                 }
@@ -387,7 +387,7 @@ namespace P27PF900Tool1
                     m_pMain.PageSendRecvStop();
                     // 送信データと受信データ比較
                     VerifySendData(m_pMain.m_ControllerData.m_PageE03Data);
-                    m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem(0));
+                    m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem((int)Page02.IdIndex.idXM));
                     // 受信データ展開
                     DispData();
                 }

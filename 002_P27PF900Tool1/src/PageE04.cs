@@ -458,7 +458,7 @@ namespace P27PF900Tool1
                 m_pMain.PageSendRecvStop();
 
                 // イベント３－３で使っているデータを取得
-                m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem(0));
+                m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem((int)Page02.IdIndex.idXM));
 
                 DispData();
             }

@@ -280,7 +280,7 @@ namespace P27PF900Tool1
                 && (this.m_iComPhase == 1))
             {
                 this.m_pMain.PageSendRecvStop();
-                this.m_pMain.OneItemRecv(this.m_pMain.m_ControllerData.m_Page02Data.GetItem(0));
+                this.m_pMain.OneItemRecv(this.m_pMain.m_ControllerData.m_Page02Data.GetItem((int)Page02.IdIndex.idXM));
                 this.DispData();
             }
 
@@ -299,7 +299,7 @@ namespace P27PF900Tool1
                         this.m_pMain.PageSendRecvStop();
                         this.VerifySendData(this.m_pMain.m_ControllerData.m_PageE05Data);
 
-                        this.m_pMain.OneItemRecv(this.m_pMain.m_ControllerData.m_Page02Data.GetItem(0));
+                        this.m_pMain.OneItemRecv(this.m_pMain.m_ControllerData.m_Page02Data.GetItem((int)Page02.IdIndex.idXM));
                         this.DispData();
                         break;
                 }

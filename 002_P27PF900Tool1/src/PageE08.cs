@@ -293,7 +293,7 @@ namespace P27PF900Tool1
                     m_pMain.PageSendRecvStop();
                     // Item 0 of Page02Data is read again after every send or receive on this page,
                     // before the page is redrawn.
-                    m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem(0));
+                    m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem((int)Page02.IdIndex.idXM));
                     DispData();
                 }
             }
@@ -312,7 +312,7 @@ namespace P27PF900Tool1
                         // Verify only after the read-back stage, when the received values are
                         // there to compare with what was sent.
                         VerifySendData(m_pMain.m_ControllerData.m_PageE08Data);
-                        m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem(0));
+                        m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem((int)Page02.IdIndex.idXM));
                         DispData();
                         break;
                 }

@@ -334,7 +334,7 @@ namespace P27PF900Tool1
 					case 1:
 						m_pMain.PageSendRecvStop();						// 送受信の終了
 						// 0番目のXMをデータ受信
-						m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem(0));
+						m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem((int)Page02.IdIndex.idXM));
 						DispData();									// E09ページにデータを書き字
 						break;
 				}
@@ -354,7 +354,7 @@ namespace P27PF900Tool1
 						// 送信アイテムのベリファイ
 						VerifySendData(m_pMain.m_ControllerData.m_PageE09Data);
 						// 0番目のXMをデータ受信
-						m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem(0));
+						m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem((int)Page02.IdIndex.idXM));
 						DispData();									// E09ページにデータを書き字
 						break;
 				}

@@ -279,7 +279,7 @@ namespace P27PF900Tool1
             {
                 this.m_pMain.PageSendRecvStop();
 
-                this.m_pMain.OneItemRecv(this.m_pMain.m_ControllerData.m_Page02Data.GetItem(0));
+                this.m_pMain.OneItemRecv(this.m_pMain.m_ControllerData.m_Page02Data.GetItem((int)Page02.IdIndex.idXM));
                 this.DispData();
             }
             if (this.m_FlgSendRecv == CCommon.FlgSendRecv.FLG_SEND)
@@ -297,7 +297,7 @@ namespace P27PF900Tool1
                         this.m_pMain.PageSendRecvStop();
                         this.VerifySendData(this.m_pMain.m_ControllerData.m_PageE10Data);
 
-                        this.m_pMain.OneItemRecv(this.m_pMain.m_ControllerData.m_Page02Data.GetItem(0));
+                        this.m_pMain.OneItemRecv(this.m_pMain.m_ControllerData.m_Page02Data.GetItem((int)Page02.IdIndex.idXM));
                         this.DispData();
                         break;
                 }

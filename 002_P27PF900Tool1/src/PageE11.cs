@@ -237,7 +237,7 @@ namespace P27PF900Tool1
                 {
                     m_pMain.PageSendRecvStop();
                     //Ａ今の時間帯 2移行の時間帯
-                    m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem(0));
+                    m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem((int)Page02.IdIndex.idXM));
                     this.DispData();
                 }
             }
@@ -260,7 +260,7 @@ namespace P27PF900Tool1
                         this.VerifySendData(m_pMain.m_ControllerData.m_PageE11Data);
 
                         //Ａ今の時間帯 2移行の時間帯
-                        m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem(0));
+                        m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem((int)Page02.IdIndex.idXM));
 
                         this.DispData();
                         break;

@@ -275,7 +275,7 @@ namespace P27PF900Tool1
                     m_pMain.PageSendRecvStop();
 
                     //技術者モードの項目の受信
-                    m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem(0));
+                    m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem((int)Page02.IdIndex.idXM));
 
                     //受信データ表示
                     DispData();
@@ -304,7 +304,7 @@ namespace P27PF900Tool1
                         VerifySendData(m_pMain.m_ControllerData.m_PageE12Data);
 
                         //技術者モードの項目の受信
-                        m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem(0));
+                        m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem((int)Page02.IdIndex.idXM));
 
                         //受信データ表示
                         DispData();

@@ -276,7 +276,7 @@ namespace P27PF900Tool1
 			if (m_FlgSendRecv == CCommon.FlgSendRecv.FLG_RECV && m_iComPhase == 1)
 			{
 				m_pMain.PageSendRecvStop();
-				m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem(0));
+				m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem((int)Page02.IdIndex.idXM));
 				DispData();
 			}
 			if (m_FlgSendRecv == CCommon.FlgSendRecv.FLG_SEND)
@@ -289,7 +289,7 @@ namespace P27PF900Tool1
 				case 2:
 					m_pMain.PageSendRecvStop();
 					VerifySendData(m_pMain.m_ControllerData.m_PageE13Data);
-					m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem(0));
+					m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem((int)Page02.IdIndex.idXM));
 					DispData();
 					break;
 				}

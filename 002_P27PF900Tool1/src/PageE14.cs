@@ -326,7 +326,7 @@ namespace P27PF900Tool1
                 // 通信終了
                 m_pMain.PageSendRecvStop();
                 // 特殊コマンドを受信する
-                m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem(0));
+                m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem((int)Page02.IdIndex.idXM));
 
                 // DispData runs last, so the page shows the values the device returned and not
                 // what was typed.
@@ -349,7 +349,7 @@ namespace P27PF900Tool1
                 // 送受信データの照合
                 VerifySendData(m_pMain.m_ControllerData.m_PageE14Data);
                 // 特殊コマンドを受信する
-                m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem(0));
+                m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem((int)Page02.IdIndex.idXM));
 
                 DispData();
             }

@@ -252,7 +252,7 @@ namespace P27PF900Tool1
                     m_pMain.PageSendRecvStop();
                     // After stopping, one item of m_Page02Data is read again before the screen is
                     // redrawn.
-                    m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem(0));
+                    m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem((int)Page02.IdIndex.idXM));
                     DispData();
                 }
             }
@@ -270,7 +270,7 @@ namespace P27PF900Tool1
                         {	//送信終了
                             m_pMain.PageSendRecvStop();
                             VerifySendData(m_pMain.m_ControllerData.m_PageE15Data);
-                            m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem(0));
+                            m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem((int)Page02.IdIndex.idXM));
                             DispData();
                         }
                         break;

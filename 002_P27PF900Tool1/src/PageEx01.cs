@@ -289,7 +289,7 @@ namespace P27PF900Tool1
 
                     // Item 0 of m_Page02Data is read again after every completed sequence, then
                     // this page is redrawn.
-                    m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem(0));
+                    m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem((int)Page02.IdIndex.idXM));
                     DispData();
                 }
             }
@@ -308,7 +308,7 @@ namespace P27PF900Tool1
                         // is refreshed.
                         VerifySendData(m_pMain.m_ControllerData.m_PageEx01Data);
 
-                        m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem(0));
+                        m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem((int)Page02.IdIndex.idXM));
                         DispData();
                         break;
                 }

@@ -291,7 +291,7 @@ namespace P27PF900Tool1
 				m_pMain.PageSendRecvStop();
 
 				// 基準電圧データを受け取る（機種が変わった時のために送信）
-				m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem(0));
+				m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem((int)Page02.IdIndex.idXM));
 
 				// データを表示（各画面のデータを表示しなおす）
 				DispData();

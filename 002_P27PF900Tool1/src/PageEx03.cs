@@ -449,7 +449,7 @@ namespace P27PF900Tool1
                     // One item is read again from m_Page02Data and not from this page's data
                     // before the display is refreshed. Any change here affects what the other
                     // page's item 0 shows.
-                    m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem(0));
+                    m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem((int)Page02.IdIndex.idXM));
 
                     this.DispData();
 
@@ -472,7 +472,7 @@ namespace P27PF900Tool1
 
 
                         // １アイテム再受信
-                        m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem(0));
+                        m_pMain.OneItemRecv(m_pMain.m_ControllerData.m_Page02Data.GetItem((int)Page02.IdIndex.idXM));
 
                         this.DispData();
                         return;
