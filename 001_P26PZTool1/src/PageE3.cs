@@ -94,20 +94,20 @@ namespace P26PZTool1
                 XmlNodeList h2NodeList = pageNode.SelectNodes("DropDownListH2/DropDownListItem");
                 foreach (XmlNode xND in h2NodeList)
                 {
-                    string sss = xND.InnerText;
-                    comboBoxH2.Items.Add(sss);
+                    string strItem = xND.InnerText;
+                    comboBoxH2.Items.Add(strItem);
                 }
                 XmlNodeList h3NodeList = pageNode.SelectNodes("DropDownListH3/DropDownListItem");
                 // One list from DropDownListH3 fills H3 through H7, so those five inputs share the
                 // same choices. H2 has its own list.
                 foreach (XmlNode xND in h3NodeList)
                 {
-                    string sss = xND.InnerText;
-                    comboBoxH3.Items.Add(sss);
-                    comboBoxH4.Items.Add(sss);
-                    comboBoxH5.Items.Add(sss);
-                    comboBoxH6.Items.Add(sss);
-                    comboBoxH7.Items.Add(sss);
+                    string strItem = xND.InnerText;
+                    comboBoxH3.Items.Add(strItem);
+                    comboBoxH4.Items.Add(strItem);
+                    comboBoxH5.Items.Add(strItem);
+                    comboBoxH6.Items.Add(strItem);
+                    comboBoxH7.Items.Add(strItem);
                 }
 
                 pNode = pageNode.SelectSingleNode("LabelD0");

@@ -301,28 +301,28 @@ namespace P27PF900Tool1
 			{
 				//フォーム
 				XmlNode comPar = m_pMain.m_xmlCntProf.SelectSingleNode("ControllerProfile/StringsRoot/FormComPar");
-				XmlNode strfor = comPar.SelectSingleNode("FormTitle");
-				this.Text = ((XmlElement)strfor).GetAttribute("Name");
+				XmlNode xmlNode = comPar.SelectSingleNode("FormTitle");
+				this.Text = ((XmlElement)xmlNode).GetAttribute("Name");
 				//-------------------------------------------------
 				//通信ポート
-				strfor = comPar.SelectSingleNode("LabelPort");
-				labelPort.Text = ((XmlElement)strfor).GetAttribute("Name");
+				xmlNode = comPar.SelectSingleNode("LabelPort");
+				labelPort.Text = ((XmlElement)xmlNode).GetAttribute("Name");
 				//更新
-				strfor = comPar.SelectSingleNode("ButtonGetPort");
-				buttonGetPort.Text = ((XmlElement)strfor).GetAttribute("Name");
+				xmlNode = comPar.SelectSingleNode("ButtonGetPort");
+				buttonGetPort.Text = ((XmlElement)xmlNode).GetAttribute("Name");
 				//-------------------------------------------------
 				//ローダーポートを使用する
-				strfor = comPar.SelectSingleNode("CheckBoxLoader");
-				checkBoxLoader.Text = ((XmlElement)strfor).GetAttribute("Name");
+				xmlNode = comPar.SelectSingleNode("CheckBoxLoader");
+				checkBoxLoader.Text = ((XmlElement)xmlNode).GetAttribute("Name");
 				//-------------------------------------------------
 				//通信アドレス
-				strfor = comPar.SelectSingleNode("LabelAddress");
-				labelAddress.Text = ((XmlElement)strfor).GetAttribute("Name");
+				xmlNode = comPar.SelectSingleNode("LabelAddress");
+				labelAddress.Text = ((XmlElement)xmlNode).GetAttribute("Name");
 				//-------------------------------------------------
 				//通信速度
 				//タイトル
-				strfor = comPar.SelectSingleNode("LabelSpeed");
-				labelSpeed.Text = ((XmlElement)strfor).GetAttribute("Name");
+				xmlNode = comPar.SelectSingleNode("LabelSpeed");
+				labelSpeed.Text = ((XmlElement)xmlNode).GetAttribute("Name");
 				//ドロップダウンリスト
 				comboBoxSpeed.Items.Clear();
 				// The designer item lists are always replaced. An empty list section in the
@@ -336,8 +336,8 @@ namespace P27PF900Tool1
 				//-------------------------------------------------
 				//データビット
 				//タイトル
-				strfor = comPar.SelectSingleNode("LabelBit");
-				labelBit.Text = ((XmlElement)strfor).GetAttribute("Name");
+				xmlNode = comPar.SelectSingleNode("LabelBit");
+				labelBit.Text = ((XmlElement)xmlNode).GetAttribute("Name");
 				//ドロップダウンリスト
 				comboBoxDataBit.Items.Clear();
 				foreach (XmlNode ddb in comPar.SelectNodes("DropDownListBit/DropDownListItem"))
@@ -348,8 +348,8 @@ namespace P27PF900Tool1
 				//-------------------------------------------------
 				//パリティ
 				//タイトル
-				strfor = comPar.SelectSingleNode("LabelParity");
-				labelParity.Text = ((XmlElement)strfor).GetAttribute("Name");
+				xmlNode = comPar.SelectSingleNode("LabelParity");
+				labelParity.Text = ((XmlElement)xmlNode).GetAttribute("Name");
 				//ドロップダウンリスト
 				comboBoxParity.Items.Clear();
 				foreach (XmlNode ddp in comPar.SelectNodes("DropDownListParity/DropDownListItem"))
@@ -360,8 +360,8 @@ namespace P27PF900Tool1
 				//-------------------------------------------------
 				//ストップビット
 				//タイトル
-				strfor = comPar.SelectSingleNode("LabelStop");
-				labelStop.Text = ((XmlElement)strfor).GetAttribute("Name");
+				xmlNode = comPar.SelectSingleNode("LabelStop");
+				labelStop.Text = ((XmlElement)xmlNode).GetAttribute("Name");
 				//ドロップダウンリスト
 				comboBoxStopBit.Items.Clear();
 				foreach (XmlNode dds in comPar.SelectNodes("DropDownListStop/DropDownListItem"))
@@ -371,24 +371,24 @@ namespace P27PF900Tool1
 				}
 				//-------------------------------------------------
 				//送信遅延時間
-				strfor = comPar.SelectSingleNode("LabelDelay");
-				labelDelay.Text = ((XmlElement)strfor).GetAttribute("Name");
+				xmlNode = comPar.SelectSingleNode("LabelDelay");
+				labelDelay.Text = ((XmlElement)xmlNode).GetAttribute("Name");
 				//-------------------------------------------------
 				//コメント
-				strfor = comPar.SelectSingleNode("LabelComment");
-				labelComment.Text = ((XmlElement)strfor).GetAttribute("Name");
+				xmlNode = comPar.SelectSingleNode("LabelComment");
+				labelComment.Text = ((XmlElement)xmlNode).GetAttribute("Name");
 				//-------------------------------------------------
 				//OKボタン
-				strfor = comPar.SelectSingleNode("ButtonOk");
-				buttonOk.Text = ((XmlElement)strfor).GetAttribute("Name");
+				xmlNode = comPar.SelectSingleNode("ButtonOk");
+				buttonOk.Text = ((XmlElement)xmlNode).GetAttribute("Name");
 				//-------------------------------------------------
 				//キャンセルボタン
-				strfor = comPar.SelectSingleNode("ButtonCancel");
-				buttonCancel.Text = ((XmlElement)strfor).GetAttribute("Name");
+				xmlNode = comPar.SelectSingleNode("ButtonCancel");
+				buttonCancel.Text = ((XmlElement)xmlNode).GetAttribute("Name");
 				//-------------------------------------------------
 				//デバイスマネージャーを参照ボタン
-				strfor = comPar.SelectSingleNode("ButtonDevManager");
-				buttonDevManager.Text = ((XmlElement)strfor).GetAttribute("Name");
+				xmlNode = comPar.SelectSingleNode("ButtonDevManager");
+				buttonDevManager.Text = ((XmlElement)xmlNode).GetAttribute("Name");
 			}
 			catch(Exception e)
 			{

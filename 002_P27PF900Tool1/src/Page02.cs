@@ -309,9 +309,9 @@ namespace P27PF900Tool1
 
 			Int32.TryParse(m_pMain.m_ControllerData.m_Page01Data.GetItem((int)Page01.IdIndex.idSN).ItemData, out iKO);
 
-			string strTet = DrawPatternGraph(this.pictureBoxPattern, m_iPatternNow, m_pMain.m_iKQ, m_pMain.m_iSegMax, iKO, iPatTime, m_iXM, 0);
+			string strTotalTime = DrawPatternGraph(this.pictureBoxPattern, m_iPatternNow, m_pMain.m_iKQ, m_pMain.m_iSegMax, iKO, iPatTime, m_iXM, 0);
 
-			this.textBoxTotalTime.Text = strTet;
+			this.textBoxTotalTime.Text = strTotalTime;
 
 			// Scale limits are shown only in modes 0 and 1, the same modes for which pattern data
 			// is received.

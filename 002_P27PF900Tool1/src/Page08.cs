@@ -300,7 +300,7 @@ namespace P27PF900Tool1
             CComData.CItemData hItem;
             string strWork;
 
-            string stringEnigin = "000";
+            string stringZeros = "000";
 
             for (int i = 0; i < 16; i++)
             {
@@ -320,7 +320,7 @@ namespace P27PF900Tool1
                         // Pads the release trigger to three digits so each digit lines up with one
                         // label ([xx1], [x1x], [1xx]). For example "5" gives "0005" and then
                         // "005", while "101" stays "101".
-                        strWork = stringEnigin + hItem.ItemData;
+                        strWork = stringZeros + hItem.ItemData;
                         int iStart = strWork.Length - 3;
 
                         dataGridView1[(int)IdIndex.idWU, i].Value = strWork.Substring(iStart, 3);

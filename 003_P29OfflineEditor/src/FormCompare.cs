@@ -348,7 +348,7 @@ namespace P29OfflineEditor
             // Address attribute of its parent. Non-Item children are ignored.
             LoadData loadDataTemp = new LoadData();
             List<CMakeDataGridView.BackupData> makeBackupList = new List<CMakeDataGridView.BackupData>();
-            int deviceConut = 0;
+            int deviceCount = 0;
             string deviceId = "";
 
             // バックアップファイルを読み込んで、バックアップリストを作成する
@@ -365,17 +365,17 @@ namespace P29OfflineEditor
                     // A second, different TypeId resets the count to 0 and stops the scan. For
                     // example, TypeIds A, A, A give count 3 with id A, while A, B give count 0
                     // with id A. A count of 0 later stops the comparison.
-                    if (temp != deviceId && deviceConut != 0)
+                    if (temp != deviceId && deviceCount != 0)
                     {
-                        deviceConut = 0;
+                        deviceCount = 0;
                         break;
                     }
                     deviceId = temp;
-                    deviceConut += 1;
+                    deviceCount += 1;
                 }
             }
 
-            loadDataTemp.DeviceCount = deviceConut;
+            loadDataTemp.DeviceCount = deviceCount;
             loadDataTemp.TypeId = deviceId;
 
             XmlNode dataNode = xml.SelectSingleNode("/BackupRoot/BackupData");
