@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using System.Xml; // 2015/07/23 2DO010
+using System.Xml;
 
 namespace P26PZTool1
 {
@@ -41,10 +41,10 @@ namespace P26PZTool1
 		private string  m_strMessageWaitRecv02; // 2014/02/21 Sendを押した時の最後のRecvのMsg
 		private string  m_strMessageWaitSend01; // 2014/02/21 SendのMsg
 
-		public PageE15(MainForm pMain) // 2015/07/23 2DO011 引数なしで都度ダイナミック生成できないのでMainを受け取るように変更
+		public PageE15(MainForm pMain) // 2015/07/23 引数なしで都度ダイナミック生成できないのでMainを受け取るように変更
 		{
 			InitializeComponent();
-			m_pMain = pMain; // 2015/07/23 2DO011 ItemInfoを取得するためにm_ControllerDataにアクセスしなければならないのでセット
+			m_pMain = pMain; // 2015/07/23 ItemInfoを取得するためにm_ControllerDataにアクセスしなければならないのでセット
 			// Item info is registered in the constructor, before Load and before any DispData or
 			// help lookup. The keys and IdIndex values passed must name the same item.
 			InitComData(); // 2014/04/08 ラベル表示取得
