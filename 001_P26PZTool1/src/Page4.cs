@@ -225,7 +225,7 @@ namespace P26PZTool1
             try
             {
                 //
-                comboBoxPC.SelectedIndex = (int)m_iPidNo - 1;
+                comboBoxPC.SelectedIndex = m_iPidNo - 1;
                 SetDataToControl(pData.GetItem((int)IdIndex.idP1), textBoxP1, 0, false);
                 SetDataToControl(pData.GetItem((int)IdIndex.idI1), textBoxI1, 0, false);
                 SetDataToControl(pData.GetItem((int)IdIndex.idD1), textBoxD1, 0, false);

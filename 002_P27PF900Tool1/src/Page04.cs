@@ -14,8 +14,8 @@ namespace P27PF900Tool1
 		/// -9999. The first level read in DispData then replaces both. If every level lies outside
 		/// ±9999, one seed stays in place.
 		/// </summary>
-		private const decimal LEVEL_MIN = (decimal)9999;
-		private const decimal LEVEL_MAX = (decimal)-9999;
+		private const decimal LEVEL_MIN = 9999;
+		private const decimal LEVEL_MAX = -9999;
 
 		private decimal m_decLevelMax = LEVEL_MAX;
 		private decimal m_decLevelMin = LEVEL_MIN;
