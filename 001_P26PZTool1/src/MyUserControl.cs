@@ -98,7 +98,7 @@ namespace P26PZTool1
 
 				// Items with error code 4 are skipped, the same code SetDataToControl treats as
 				// not editable.
-				if(item.ErrorCode == 4) continue; // 版種別違いはスルー
+				if(item.ErrorCode == (int)CCommon.ComError.CME_RECVEOT) continue; // 版種別違いはスルー
 
 				// Values are compared as numbers, so "010" and "10" match. Text that does not
 				// parse becomes 0.

@@ -136,7 +136,7 @@ namespace P27PF900Tool1
             for (int i = 0; i < comData.GetItemCount(); i++)
             {
                 CComData.CItemData citem = comData.GetItem(i);
-                if (citem.ErrorCode == 4)
+                if (citem.ErrorCode == (int)CCommon.ComError.CME_RECVEOT)
                 {
                     continue;
                 }
@@ -444,7 +444,7 @@ namespace P27PF900Tool1
 
             // The model lock is checked before the engineer lock. Either one returns before
             // Enabled is set to true, so a control is enabled only when neither applies.
-            if (item.ErrorCode == 4)
+            if (item.ErrorCode == (int)CCommon.ComError.CME_RECVEOT)
             {
                 //このコントローラ機種で変更出来ない項目
                 ctrl.Enabled = false;   //変更不可
@@ -480,7 +480,7 @@ namespace P27PF900Tool1
                 ctrl.Font = m_pMain.m_ModifiedFont;
             }
 
-            if (item.ErrorCode == 4)
+            if (item.ErrorCode == (int)CCommon.ComError.CME_RECVEOT)
             {
                 //このコントローラ機種で変更出来ない項目
                 ctrl.Enabled = false;   //変更不可
@@ -519,7 +519,7 @@ namespace P27PF900Tool1
                 ctrl.Font = m_pMain.m_ModifiedFont;
             }
 
-            if (item.ErrorCode == 4)
+            if (item.ErrorCode == (int)CCommon.ComError.CME_RECVEOT)
             {
                 //このコントローラ機種で変更出来ない項目
                 ctrl.Enabled = false;   //変更不可
