@@ -41,13 +41,13 @@ namespace P26PZTool1 {
                 Text = ((XmlElement)node2).GetAttribute("Name");
                 node2 = node3.SelectSingleNode("LabelTo");
                 labelTo.Text = ((XmlElement)node2).GetAttribute("Name");
-                // The items are "1" to "16", so list index i stands for pattern i + 1.
-                for (int i = 1; i <= 0x10; i++) {
-                    comboBoxTo.Items.Add(i.ToString());
-                }
             }
             catch (Exception ex) {
                 MessageBox.Show("Error FormPatCopy.EventLoad() " + ex.Message);
+            }
+            // The items are "1" to "16", so list index i stands for pattern i + 1.
+            for (int i = 1; i <= 0x10; i++) {
+                comboBoxTo.Items.Add(i.ToString());
             }
             // This runs even after a caption error. m_iDestinationNo must be 1 to 16 here; for
             // example, 5 selects index 4.

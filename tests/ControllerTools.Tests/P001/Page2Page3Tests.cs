@@ -43,6 +43,8 @@ namespace ControllerTools.Tests.P001
                 {
                     if (f is FormPatCopy)
                     {
+                        // A message box over the dialog is answered first, as a user must.
+                        if (f != Application.OpenForms[Application.OpenForms.Count - 1]) continue;
                         ((ComboBox)f.Controls["comboBoxTo"]).SelectedIndex = copyTo - 1;
                         ((Button)f.Controls["buttonOk"]).PerformClick();
                         continue;
@@ -181,6 +183,16 @@ namespace ControllerTools.Tests.P001
             Assert.Equal("4", controller["PN05EG"]);
             Assert.Equal("70", Find<TextBox>("textBoxLE2").Text);
             Assert.Empty(messages);
+
+            // A profile without the dialog's label still offers the patterns; the caption error is reported.
+            XmlNode label = main.m_xmlCntProf.SelectSingleNode("ControllerProfile/StringsRoot/FormPatCopy/LabelTo");
+            label.ParentNode.RemoveChild(label);
+            copyTo = 6;
+            Find<Button>("buttonCopy").PerformClick();
+            Idle();
+            Assert.Equal(6, main.m_iEditPatternNo);
+            Assert.Equal("70", controller["PN06SN02LE"]);
+            Assert.StartsWith("Error FormPatCopy.EventLoad() ", Assert.Single(messages));
         }
 
         [Fact]
